@@ -1,0 +1,104 @@
+using System;
+using System.Threading;
+using GeneXus.Application;
+using GeneXus.Data.NTier;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+namespace GeneXus.Programs {
+	/// <summary>
+	/// Encrypts text with Encrypt64 and a fixed key. Values it produces can be read back only by
+	/// pdecryp64, so both classes must use the same key.
+	/// </summary>
+	public class pencryp64 : GXProcedure
+	{
+		public pencryp64( )
+		{
+			context = new GxContext( );
+			DataStoreUtil.LoadDataStores( context);
+			IsMain = true;
+			context.SetDefaultTheme("GenteagCarmine");
+		}
+
+		public pencryp64( IGxContext context )
+		{
+			this.context = context;
+			IsMain = false;
+		}
+
+		public void execute( string aP0_Texto ,
+		                     out string aP1_textoEnc )
+		{
+			this.AV8Texto = aP0_Texto;
+			this.AV9textoEnc = "" ;
+			initialize();
+			executePrivate();
+			aP1_textoEnc=this.AV9textoEnc;
+		}
+
+		public string executeUdp( string aP0_Texto )
+		{
+			execute(aP0_Texto, out aP1_textoEnc);
+			return AV9textoEnc ;
+		}
+
+		public void executeSubmit( string aP0_Texto ,
+		                           out string aP1_textoEnc )
+		{
+			pencryp64 objpencryp64 = new pencryp64();
+			objpencryp64.AV8Texto = aP0_Texto;
+			objpencryp64.AV9textoEnc = "" ;
+			objpencryp64.context.SetSubmitInitialConfig(context);
+			objpencryp64.initialize();
+			ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objpencryp64);
+			// The worker's result is not awaited, so the out value is the caller instance's field
+			// as it stands.
+			aP1_textoEnc=this.AV9textoEnc;
+		}
+
+		void executePrivateCatch( object stateInfo )
+		{
+			try
+			{
+				((pencryp64)stateInfo).executePrivate();
+			}
+			catch ( Exception e )
+			{
+				GXUtil.SaveToEventLog("PlanCapacitacion", e);
+				throw;
+			}
+		}
+
+		void executePrivate( )
+		{
+			// Changing this key makes every encrypted value already stored in the session
+			// unreadable by pdecryp64.
+			AV9textoEnc = Encrypt64( AV8Texto, "<ENCRYPTION_KEY>") ;
+			cleanup();
+		}
+
+		public override void cleanup( )
+		{
+			CloseOpenCursors();
+			if ( IsMain )
+			{
+				context.CloseConnections();
+			}
+			ExitApp();
+		}
+
+		protected void CloseOpenCursors( )
+		{
+		}
+
+		public override void initialize( )
+		{
+			AV9textoEnc = "";
+			context.Gx_err = 0;
+		}
+
+		private string AV8Texto ;
+		private string AV9textoEnc ;
+		private string aP1_textoEnc ;
+	}
+
+}

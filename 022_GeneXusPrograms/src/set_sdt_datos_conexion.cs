@@ -1,0 +1,95 @@
+using System;
+using System.Threading;
+using GeneXus.Application;
+using GeneXus.Data.ADO;
+using GeneXus.Data.NTier;
+using GeneXus.Http;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+namespace GeneXus.Programs {
+   /// <summary>
+   /// Saves the connection data into the web session as XML under "datos_conexion".
+   /// get_sdt_datos_conexion reads it back from there.
+   /// </summary>
+   public class set_sdt_datos_conexion : GXProcedure
+   {
+      public set_sdt_datos_conexion( )
+      {
+         context = new GxContext( ) ;
+         DataStoreUtil.LoadDataStores( context);
+         IsMain = true;
+         context.SetDefaultTheme("GenteagCarmine");
+      }
+
+      public set_sdt_datos_conexion( IGxContext context )
+      {
+         this.context = context;
+         IsMain = false;
+      }
+
+      public void execute( SdtSDT_Datos_Conexion aP0_SDT_Datos_Conexion )
+      {
+         this.AV8SDT_Datos_Conexion = aP0_SDT_Datos_Conexion;
+         initialize();
+         executePrivate();
+      }
+
+      /// <summary>
+      /// Queues the save on a thread-pool thread, with the caller's configuration copied over, and
+      /// returns right away. Callers cannot assume the session is set on return.
+      /// </summary>
+      public void executeSubmit( SdtSDT_Datos_Conexion aP0_SDT_Datos_Conexion )
+      {
+         set_sdt_datos_conexion objset_sdt_datos_conexion;
+         objset_sdt_datos_conexion = new set_sdt_datos_conexion();
+         objset_sdt_datos_conexion.AV8SDT_Datos_Conexion = aP0_SDT_Datos_Conexion;
+         objset_sdt_datos_conexion.context.SetSubmitInitialConfig(context);
+         objset_sdt_datos_conexion.initialize();
+         ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )), (Object) objset_sdt_datos_conexion);
+      }
+
+      private void executePrivateCatch( object stateInfo )
+      {
+         try
+         {
+            ((set_sdt_datos_conexion)stateInfo).executePrivate();
+         }
+         catch ( Exception e )
+         {
+            GXUtil.SaveToEventLog("PlanCapacitacion",e); throw ;
+         }
+      }
+
+      void executePrivate( )
+      {
+         // Overwrites any earlier value. The credentials are stored as given, so callers must
+         // encrypt them before calling.
+         AV9WebSession.Set("datos_conexion", AV8SDT_Datos_Conexion.ToXml(false, true, "", ""));
+         cleanup();
+      }
+
+      public override void cleanup( )
+      {
+         CloseOpenCursors();
+         if ( IsMain )
+         {
+            context.CloseConnections();
+         }
+         ExitApp();
+      }
+
+      protected void CloseOpenCursors( )
+      {
+      }
+
+      public override void initialize( )
+      {
+         AV9WebSession = context.GetSession();
+         context.Gx_err = 0;
+      }
+
+      private IGxSession AV9WebSession ;
+      private SdtSDT_Datos_Conexion AV8SDT_Datos_Conexion ;
+   }
+
+}
