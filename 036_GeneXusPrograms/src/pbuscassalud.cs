@@ -1,11 +1,7 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Procedure;
-using GeneXus.XML;
-using GeneXus.Search;
 using System;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;

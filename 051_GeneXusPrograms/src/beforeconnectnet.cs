@@ -1,14 +1,10 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Controllers;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Http;
-using GeneXus.Http.Server;
-using GeneXus.Http.Client;
 using GeneXus.Utils;
 #if !NETCORE
 using System.Threading;

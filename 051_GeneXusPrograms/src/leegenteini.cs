@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
-using GeneXus.DataAccess;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
-using GeneXus.DataAccess;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 

@@ -1,0 +1,1 @@
+CREATE TABLE IF NOT EXISTS [CargosHi] ([FunId] int NOT NULL, [FunAL] smallint NOT NULL, [CHId] int NOT NULL, [CHAnio] smallint NOT NULL, [CHMes] smallint NOT NULL, [CHSegSalud] smallint NOT NULL, PRIMARY KEY ([FunId], [FunAL], [CHId]))
