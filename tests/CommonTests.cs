@@ -162,6 +162,7 @@ namespace Tests
 			int funId = 7;
 			short funAL = 1, opcion = 0;
 			DateTime date = new DateTime(2024, 5, 10);
+			File.Delete(Path.Combine(baseDir, "data", "pbuscassalud.db"));
 			Assert.Equal(0, new pbuscassalud(context).executeUdp(ref funId, ref funAL, ref date, ref opcion));
 			context.CloseConnections();
 			using (var db = new SqliteConnection("Data Source=" + Path.Combine(baseDir, "data", "pbuscassalud.db")))

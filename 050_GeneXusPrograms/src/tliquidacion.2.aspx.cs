@@ -7,7 +7,6 @@ using System;
 	using GeneXus.Utils;
 	using GeneXus.WebControls;
 	using GeneXus.Application;
-	using GeneXus.Cryptography;
 	using GeneXus.Encryption;
 namespace GeneXus.Programs {
    public partial class tliquidacion : GXDataArea, System.Web.SessionState.IRequiresSessionState

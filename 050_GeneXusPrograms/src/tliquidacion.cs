@@ -2,10 +2,7 @@ using System;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 using GeneXus.Application;
 namespace GeneXus.Programs {
 	public partial class tliquidacion : GXDataArea, System.Web.SessionState.IRequiresSessionState

@@ -9,38 +9,32 @@ using Mono.Data.Sqlite;
 namespace GeneXus.Data.NTier.ADO
 {
 	// A cursor's name, SQL (SQL Server's, translated at execution) and parameters. The long form
-	// is used for reads; the short form for INSERT/UPDATE/DELETE. The other settings are kept but
-	// do not change anything here (no cache, no fetch blocks).
+	// is used for reads; the short form for INSERT/UPDATE/DELETE. The other settings change
+	// nothing here (no cache, no fetch blocks, errors always raised).
 	public class CursorDef
 	{
-		public string Name { get; }
-		public string Sql { get; }
-		public ParDef[] Parameters { get; }
-		public GxErrorMask ErrorMask { get; }
-		public int FetchSize { get; }
-		public GxCacheFrequency CacheFrequency { get; }
+		internal string Name { get; }
+		internal string Sql { get; }
+		internal ParDef[] Parameters { get; }
 
 		public CursorDef(string name, string sql, bool option1, GxErrorMask errorMask, bool option2,
 			DataStoreHelperBase helper, Object[] parameters, int fetchSize, GxCacheFrequency cacheFrequency,
 			bool option3, bool option4)
 			: this(name, sql, errorMask, parameters)
 		{
-			FetchSize = fetchSize;
-			CacheFrequency = cacheFrequency;
 		}
 
 		public CursorDef(string name, string sql, GxErrorMask errorMask, Object[] parameters)
 		{
 			Name = name;
 			Sql = sql;
-			ErrorMask = errorMask;
 			Parameters = Array.ConvertAll(parameters ?? new Object[0], p => (ParDef)p);
 		}
 	}
 
 	public abstract class Cursor : ICursor
 	{
-		public CursorDef Definition { get; }
+		internal CursorDef Definition { get; }
 		public short Status { get; protected set; }
 
 		protected Cursor(CursorDef definition)
@@ -59,7 +53,7 @@ namespace GeneXus.Data.NTier.ADO
 		{
 		}
 
-		protected SqliteCommand Prepare(GxDataStore store, IDataStoreHelper helper, int index, string sql, short[] skipped, Object[] parms)
+		internal SqliteCommand Prepare(GxDataStore store, IDataStoreHelper helper, int index, string sql, short[] skipped, Object[] parms)
 		{
 			string text = SqlText.Translate(sql);
 			SqliteCommand cmd = store.CreateCommand(text);
@@ -67,7 +61,7 @@ namespace GeneXus.Data.NTier.ADO
 			return cmd;
 		}
 
-		protected Exception Failure(string sql, Exception e)
+		internal Exception Failure(string sql, Exception e)
 		{
 			return new GxADODataException("Cursor " + Definition.Name + " failed: " + e.Message + " [" + SqlText.Translate(sql) + "]", e);
 		}

@@ -58,9 +58,6 @@ namespace GeneXus.Data.ADO
 		public GxConnection Connection { get; } = new GxConnection();
 		public GxSmartCacheProvider SmartCacheProvider { get; } = new GxSmartCacheProvider();
 
-		// The path of the SQLite file once the connection is open.
-		public string DatabaseFile { get; private set; }
-
 		public GxDataStore(IGxContext context, string id)
 		{
 			this.context = context;
@@ -74,13 +71,21 @@ namespace GeneXus.Data.ADO
 			RunBeforeConnect();
 			string file = DatabasePath(DatabaseName());
 			Directory.CreateDirectory(Path.GetDirectoryName(file));
+			bool existed = File.Exists(file);
 			// WAL: readers of other contexts neither wait for nor block a write transaction.
 			var conn = new SqliteConnection("Data Source=" + file + ";Version=3;Journal Mode=WAL;Default Timeout=30");
 			conn.Open();
-			Exec(conn, "PRAGMA busy_timeout = 30000");
-			ApplySchema(conn, file);
+			try
+			{
+				Exec(conn, "PRAGMA busy_timeout = 30000");
+				ApplySchema(conn, file, existed);
+			}
+			catch
+			{
+				conn.Dispose();
+				throw;
+			}
 			connection = conn;
-			DatabaseFile = file;
 			return connection;
 		}
 
@@ -139,15 +144,15 @@ namespace GeneXus.Data.ADO
 		}
 
 		// Runs every file of SchemaFolder (one CREATE TABLE IF NOT EXISTS each), in name order, once
-		// per database file in this process.
-		static void ApplySchema(SqliteConnection conn, string file)
+		// per database file in this process (again if the file was deleted and is made anew).
+		static void ApplySchema(SqliteConnection conn, string file, bool existed)
 		{
 			string folder = Folder("SchemaFolder", null);
 			if (folder == null || !Directory.Exists(folder))
 				return;
 			lock (schemaApplied)
 			{
-				if (schemaApplied.Contains(file))
+				if (existed && schemaApplied.Contains(file))
 					return;
 				string[] scripts = Directory.GetFiles(folder);
 				Array.Sort(scripts, StringComparer.Ordinal);
@@ -204,27 +209,33 @@ namespace GeneXus.Data.ADO
 			openCursors.Remove(cursor);
 		}
 
-		public void Commit()
+		internal void Commit()
 		{
 			if (connection != null && inTransaction)
 			{
-				inTransaction = false;
 				Exec(connection, "COMMIT");
+				inTransaction = false;
 			}
 		}
 
-		public void Rollback()
+		internal void Rollback()
 		{
 			if (connection != null && inTransaction)
 			{
-				inTransaction = false;
-				Exec(connection, "ROLLBACK");
+				try
+				{
+					Exec(connection, "ROLLBACK");
+				}
+				finally
+				{
+					inTransaction = false;
+				}
 			}
 		}
 
 		// Closes the open cursors, undoes what was not committed and closes the connection. The
 		// next cursor on this store opens it again (running the before-connect again).
-		public void Close()
+		internal void Close()
 		{
 			foreach (var cursor in openCursors.ToArray())
 				cursor.CloseReader();

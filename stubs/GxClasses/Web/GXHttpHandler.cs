@@ -1,0 +1,275 @@
+// Stand-in for the runtime that the GeneXus.* namespaces name: the base of the pages
+// (GXHttpHandler, GXDataArea, GXWebComponent) and the plain master page that frames a page.
+// A request makes the page, the page's ProcessRequest hands the request to its context and runs
+// the page's webExecute(); the page's own code does the rest. Only full-page requests are served:
+// a button posts "_EventName" and the fields, which the page reads with cgiGet.
+using System;
+using System.Collections.Generic;
+using System.Security.Cryptography;
+using System.Text;
+using System.Web;
+using GeneXus.Application;
+using GeneXus.Encryption;
+
+namespace GeneXus.Http
+{
+	public abstract class GXHttpHandler : GXBaseObject, IHttpHandler
+	{
+		protected bool isStatic;
+		bool ajaxCallMode, jsOutputEnabled = true;
+		List<string[]> parameters;
+		int nextParameter;
+		readonly Dictionary<string, string> eventMetadata = new Dictionary<string, string>();
+
+		public bool IsReusable { get { return false; } }
+
+		public void ProcessRequest(HttpContext httpContext)
+		{
+			if (context is GxContext gxContext) gxContext.HttpContext = httpContext;
+			httpContext.Response.ContentType = "text/html";
+			httpContext.Response.Charset = "utf-8";
+			webExecute();
+		}
+
+		public virtual void webExecute() { }
+		protected virtual void createObjects() { }
+
+		GxContext WebContext { get { return context as GxContext; } }
+
+		// The value of a posted field, "" when it was not posted. Where one name is posted more
+		// than once (a button's "_EventName" besides the hidden one), the last non-empty value
+		// counts. A request already refused (403) gives no more values.
+		protected string cgiGet(string name)
+		{
+			HttpContext http = context.HttpContext;
+			if (http == null || http.Response.StatusCode == 403) return "";
+			string[] values = http.Request.Form.GetValues(name);
+			if (values == null) return "";
+			for (int i = values.Length - 1; i >= 0; i--)
+				if (!string.IsNullOrEmpty(values[i])) return values[i];
+			return "";
+		}
+
+		// The parameters of the query string: "a,b,c" by position, or "name=value&..." by name.
+		List<string[]> Parameters
+		{
+			get
+			{
+				if (parameters == null) SetQueryString(context.GetRequestQueryString());
+				return parameters;
+			}
+		}
+
+		protected void SetQueryString(string query)
+		{
+			parameters = new List<string[]>();
+			nextParameter = 0;
+			if (string.IsNullOrEmpty(query)) return;
+			char separator = query.IndexOf('=') >= 0 ? '&' : ',';
+			foreach (string piece in query.Split(separator))
+			{
+				int eq = separator == '&' ? piece.IndexOf('=') : -1;
+				string name = eq >= 0 ? HttpUtility.UrlDecode(piece.Substring(0, eq)) : "";
+				string value = HttpUtility.UrlDecode(eq >= 0 ? piece.Substring(eq + 1) : piece);
+				parameters.Add(new[] { name, value });
+			}
+		}
+
+		// The next parameter by position, "" when there are no more.
+		protected string GetNextPar()
+		{
+			var list = Parameters;
+			return nextParameter < list.Count ? list[nextParameter++][1] : "";
+		}
+
+		// The parameter of that name when the query names its parameters, else the next one.
+		protected string GetPar(string name)
+		{
+			foreach (string[] p in Parameters)
+				if (string.Equals(p[0], name, StringComparison.OrdinalIgnoreCase)) return p[1];
+			return GetNextPar();
+		}
+
+		protected string GetFirstPar(string name)
+		{
+			nextParameter = 0;
+			return GetPar(name);
+		}
+
+		// A value or property sent to the browser's script by an ajax answer. Full pages show the
+		// values through their controls, so nothing is sent.
+		public void AssignAttri(string componentPrefix, bool isMasterPage, string name, string value) { }
+		public void AssignProp(string componentPrefix, bool isMasterPage, string control, string property, string value, bool sendAjax) { }
+
+		protected void setEventMetadata(string eventName, string metadata)
+		{
+			eventMetadata.TryGetValue(eventName, out string text);
+			eventMetadata[eventName] = text + metadata;
+		}
+
+		// Ajax calls are not served: the marker parameters come back as they are, and a call that
+		// claims to be ajax is refused with 403.
+		protected string DecryptAjaxCall(string value) { return value; }
+		protected void setAjaxCallMode() { ajaxCallMode = true; }
+		protected void setAjaxEventMode() { }
+		protected bool isAjaxCallMode() { return ajaxCallMode; }
+		protected bool isFullAjaxMode() { return false; }
+		protected bool IsValidAjaxCall(bool insideAjaxCall)
+		{
+			if (!insideAjaxCall) return true;
+			if (context.HttpContext != null) context.HttpContext.Response.StatusCode = 403;
+			return false;
+		}
+		// Reached only after IsValidAjaxCall(true), which refuses every call.
+		protected void dyncall(string method) { }
+
+		protected bool isJsOutputEnabled() { return jsOutputEnabled; }
+		protected void enableJsOutput() { jsOutputEnabled = true; }
+		protected void disableJsOutput() { jsOutputEnabled = false; }
+
+		protected bool isOutputEnabled() { return WebContext == null || WebContext.OutputEnabled; }
+		protected void enableOutput() { if (WebContext != null) WebContext.OutputEnabled = true; }
+		protected void disableOutput() { if (WebContext != null) WebContext.OutputEnabled = false; }
+
+		protected void AddString(string text) { context.WriteHtmlText(text); }
+
+		public void flushBuffer()
+		{
+			HttpContext http = context.HttpContext;
+			if (http != null && http.Response.IsClientConnected) http.Response.Flush();
+		}
+
+		// Links stay relative to the application's folder.
+		protected string formatLink(string link) { return link; }
+
+		protected void AddStyleSheetFile(string file, string query, bool isDeferred)
+		{
+			if (string.IsNullOrEmpty(file) || WebContext == null || !WebContext.WebFileExists(file)) return;
+			context.WriteHtmlTextNl("<link rel=\"stylesheet\" type=\"text/css\" href=\"" + GeneXus.Utils.GxWebStd.Escape(file + (query ?? "")) + "\">");
+		}
+
+		protected void AddStyleSheetFile(string file, string query)
+		{
+			AddStyleSheetFile(file, query, false);
+		}
+
+		// A theme's style sheet, looked for in the web folder like any other.
+		protected void AddThemeStyleSheetFile(string prefix, string file, string query)
+		{
+			AddStyleSheetFile((prefix ?? "") + file, query, false);
+		}
+
+		static readonly string cacheToken = DateTime.UtcNow.Ticks.ToString();
+		protected string GetCacheInvalidationToken() { return cacheToken; }
+
+		// Keys and state for the client scripts, which the stand-in does not serve: nothing to send.
+		protected void SendAjaxEncryptionKey() { }
+		protected void SendSecurityToken(string prefix) { }
+		protected void SendComponentObjects() { }
+		protected void SendServerCommands() { }
+		protected void SendState() { }
+
+		// A keyed hash of the values a page must get back unchanged (its "forbidden" hidden fields),
+		// as hexadecimal digits.
+		protected string GetEncryptedHash(string value, string key)
+		{
+			return WebHash.Compute(value, key);
+		}
+
+		// Encrypt64 in a form that travels in a URL unchanged (Base64 with "-" and "_", no "=").
+		protected string UriEncrypt64(string value, string key)
+		{
+			return Encrypt64(value, key).TrimEnd('=').Replace('+', '-').Replace('/', '_');
+		}
+
+		protected string UriDecrypt64(string value, string key)
+		{
+			string base64 = (value ?? "").Replace('-', '+').Replace('_', '/');
+			base64 = base64.PadRight(base64.Length + (4 - base64.Length % 4) % 4, '=');
+			return Decrypt64(base64, key);
+		}
+	}
+
+	// A keyed hash (HMAC-SHA256) for the hidden-field check.
+	static class WebHash
+	{
+		public static string Compute(string value, string key)
+		{
+			using (var hmac = new HMACSHA256(Encoding.UTF8.GetBytes(key ?? "")))
+				return BitConverter.ToString(hmac.ComputeHash(Encoding.UTF8.GetBytes(value ?? ""))).Replace("-", "");
+		}
+	}
+
+	// A page: the data area that a master page frames.
+	public abstract class GXDataArea : GXHttpHandler
+	{
+		GXMasterPage masterPage;
+
+		// The page's master page; a page whose master page is in no assembly gets the runtime's
+		// plain one.
+		protected GXMasterPage MasterPageObj
+		{
+			get { return masterPage; }
+			set { masterPage = value ?? new GXMasterPage(context); }
+		}
+
+		// Single-page requests are not served.
+		protected void ValidateSpaRequest() { }
+
+		public virtual void initialize_properties() { }
+		public virtual void InitializeDynEvents() { }
+		public virtual short ExecuteStartEvent() { return 0; }
+		public virtual void RenderHtmlHeaders() { }
+		public virtual void RenderHtmlOpenForm() { }
+		public virtual void RenderHtmlContent() { }
+		public virtual void RenderHtmlCloseForm() { }
+		public virtual void DispatchEvents() { }
+		public virtual bool HasEnterEvent() { return false; }
+		public virtual GXWebForm GetForm() { return null; }
+		public virtual string GetSelfLink() { return ""; }
+		public virtual string GetPgmname() { return ""; }
+		public virtual string GetPgmdesc() { return ""; }
+		public virtual bool SupportAjaxEvent() { return false; }
+		public virtual string AjaxOnSessionTimeout() { return ""; }
+	}
+
+	// A part of a page that is drawn inside another page.
+	public abstract class GXWebComponent : GXHttpHandler
+	{
+	}
+
+	// The plain master page: it runs the page's start (its events) and then draws the page in
+	// order: headers, opening of the form, content, closing of the form. A page that refused the
+	// request (403) or asked for a redirect is not drawn.
+	public class GXMasterPage : GXHttpHandler
+	{
+		GXDataArea dataArea;
+
+		public GXMasterPage(IGxContext context) { this.context = context; }
+
+		public void setDataArea(GXDataArea dataArea, bool isSpa) { this.dataArea = dataArea; }
+
+		// The plain master page has no styles of its own.
+		public virtual void master_styles() { }
+
+		public override void webExecute()
+		{
+			if (dataArea == null) return;
+			IGxContext page = dataArea.context;
+			if (dataArea.ExecuteStartEvent() != 0) return;
+			HttpContext http = page.HttpContext;
+			if (http != null && http.Response.StatusCode >= 400) return;
+			if (page.WillRedirect())
+			{
+				page.Redirect(page.wjLoc);
+				return;
+			}
+			dataArea.RenderHtmlHeaders();
+			dataArea.RenderHtmlOpenForm();
+			dataArea.RenderHtmlContent();
+			dataArea.RenderHtmlCloseForm();
+			page.WriteHtmlTextNl("</body>");
+			page.WriteHtmlTextNl("</html>");
+		}
+	}
+}
