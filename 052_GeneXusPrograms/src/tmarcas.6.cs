@@ -4,7 +4,6 @@ using System.Web;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs {

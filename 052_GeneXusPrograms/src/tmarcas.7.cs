@@ -1,11 +1,8 @@
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 using System;
 using System.Runtime.CompilerServices;
 using System.Web.UI;

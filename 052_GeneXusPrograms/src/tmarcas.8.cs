@@ -1,15 +1,10 @@
 using System.Web;
-using System.Web.Services;
 using System.Web.UI;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
-using GeneXus.XMLSerializer;
 namespace GeneXus.Programs
 {
 	public partial class tmarcas : GXDataArea , System.Web.SessionState.IRequiresSessionState

@@ -3,11 +3,9 @@ using System.Data.SqlTypes;
 using System.Web.SessionState;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.DataAccess;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Http;
-using GeneXus.Web;
 using GeneXus.Application;
 namespace GeneXus.Programs
 {

@@ -99,6 +99,7 @@ namespace GeneXus.Http
 		// A value or property sent to the browser's script by an ajax answer. Full pages show the
 		// values through their controls, so nothing is sent.
 		public void AssignAttri(string componentPrefix, bool isMasterPage, string name, string value) { }
+		public void AssignAttri(string componentPrefix, bool isMasterPage, string name, object value) { }
 		public void AssignProp(string componentPrefix, bool isMasterPage, string control, string property, string value, bool sendAjax) { }
 
 		protected void setEventMetadata(string eventName, string metadata)

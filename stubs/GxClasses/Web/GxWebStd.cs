@@ -35,6 +35,17 @@ namespace GeneXus.Utils
 					context.WriteHtmlTextNl("<meta http-equiv=\"" + Attr(item.Key) + "\" content=\"" + Attr(item.Value) + "\">");
 		}
 
+		// The headers of an answer that a page writes itself (a lookup's "[[...]]"): not to be
+		// cached, with the content type and character set when given.
+		public static void set_html_headers(IGxContext context, int type, string contentType, string charset)
+		{
+			System.Web.HttpContext http = context.HttpContext;
+			if (http == null) return;
+			http.Response.Cache.SetCacheability(System.Web.HttpCacheability.NoCache);
+			if (!string.IsNullOrEmpty(contentType)) http.Response.ContentType = contentType;
+			if (!string.IsNullOrEmpty(charset)) http.Response.Charset = charset;
+		}
+
 		public static void gx_hidden_field(IGxContext context, string name, string value)
 		{
 			context.WriteHtmlTextNl("<input type=\"hidden\" name=\"" + Attr(name) + "\" id=\"" + Attr(name) + "\" value=\"" + Attr(value) + "\">");
