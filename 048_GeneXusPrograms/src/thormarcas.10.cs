@@ -1,11 +1,9 @@
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using System;
 using System.Web.SessionState;
 using System.Web.UI;

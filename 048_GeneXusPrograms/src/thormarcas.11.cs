@@ -1,6 +1,4 @@
 using GeneXus.Http;
-using GeneXus.Http.Server;
-using GeneXus.Http.Client;
 using System.Web.SessionState;
 using System.Web.Security;
 using System.Web.UI.WebControls;
@@ -8,8 +6,6 @@ using GeneXus.Utils;
 using System.Web.UI;
 using GeneXus.Application;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;

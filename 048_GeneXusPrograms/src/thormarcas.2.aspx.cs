@@ -2,7 +2,6 @@ using System;
 using System.Web;
 using System.Resources;
 using GeneXus;
-using GeneXus.Configuration;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
@@ -15,9 +14,6 @@ using System.Security.Permissions;
 using System.Web.SessionState;
 using GeneXus.Encryption;
 using GeneXus.Http;
-using GeneXus.Http.Server;
-using GeneXus.Http.Client;
-using GeneXus.Diagnostics;
 
 namespace GeneXus.Programs {
    public partial class thormarcas : GXDataArea, IRequiresSessionState

@@ -1,9 +1,7 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Http;
-using GeneXus.Legacy;
 using GeneXus.Procedure;
 
 namespace GeneXus.Programs {

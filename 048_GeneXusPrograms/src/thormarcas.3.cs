@@ -5,9 +5,6 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Http;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Resources;
-using GeneXus.Services;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
 	public partial class thormarcas : GXDataArea, IRequiresSessionState

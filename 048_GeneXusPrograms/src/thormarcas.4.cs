@@ -1,4 +1,3 @@
-using GeneXus.Http.Server;
 using GeneXus.Http;
 using GeneXus.Application;
 using GeneXus.Utils;
@@ -7,11 +6,8 @@ using System.Web;
 using System.Data.SqlClient;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using Model;
 using System.Web.SessionState;
 using GeneXus.Procedure;
-using GeneXus.XML;
-using GeneXus.Search;
 namespace GeneXus.Programs {
    public partial class thormarcas : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

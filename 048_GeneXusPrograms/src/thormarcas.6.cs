@@ -2,30 +2,15 @@ using System;
 using System.Net.Mail;
 using System.Web.UI;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Data.Systemdata.GxGeneratorRecord;
-using GeneXus.Mail;
-using GeneXus.Mail.MailMessage;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Resources;
-using GeneXus.Security;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Notifications;
-using GeneXus.Web.Notifications.WebPush;
-using GeneXus.Web.Security;
+using GeneXus.Http;
 using GeneXus.WebControls;
-using GeneXus.XML;
-using GeneXus.WebRemoteProvider;
 using System.Web.SessionState;
-using System.Web.Script.Services;
-using System.Web.Services;
-using System.Runtime.Caching;
 namespace GeneXus.Programs
 {
 	public partial class thormarcas : GXDataArea, System.Web.SessionState.IRequiresSessionState

@@ -3,7 +3,6 @@ using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Http;
 using GeneXus.Application;
-using GeneXus.Http.Server;
 using System;
 using System.Web.SessionState;
 namespace GeneXus.Programs {

@@ -1,10 +1,7 @@
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
-using GeneXus.Search;
-using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Programs;
 using System;

@@ -5,14 +5,11 @@ using System.Web.UI.WebControls;
 using System.Web.SessionState;
 using System.Web.Security;
 using GeneXus.Application;
-using GeneXus.Controls;
-using GeneXus.Db.ImplDefs;
 using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Metadata;
 using GeneXus.Data.NTier;
 using GeneXus.WebControls;
-	using GeneXus.Base;
 namespace GeneXus.Programs
 {
    public partial class thormarcas : GXDataArea , System.Web.SessionState.IRequiresSessionState

@@ -1,22 +1,15 @@
 using System;
-using GeneXus.Core.genexus.common;
 using GeneXus.Procedure;
 using System.Web;
-using GeneXus.Http.Server;
 using System.Web.SessionState;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.WebControls;
 using GeneXus.Encryption;
-using GeneXus.Http.GXWebRPC;
-using GeneXus.Http.WebSession;
-using GeneXus.Http.Model;
 using GeneXus.Application;
-using GeneXus.Messaging;
 namespace GeneXus.Programs {
    public partial class thormarcas : GeneXus.Http.GXDataArea , System.Web.SessionState.IRequiresSessionState
    {

@@ -6,11 +6,9 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using GeneXus.Application;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Printer;
 
 namespace GeneXus.Programs
 {

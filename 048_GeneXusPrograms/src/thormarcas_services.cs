@@ -2,12 +2,10 @@ using System.Web;
 using System.Xml.Xsl;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Configuration;
 using System.Web.SessionState;
 using GeneXus.Data.ADO;
 using GeneXus.Http;
 using GeneXus.Procedure;
-using GeneXus.Reorganization;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    public partial class thormarcas : GeneXus.Http.GXDataArea ,

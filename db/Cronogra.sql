@@ -1,0 +1,1 @@
+CREATE TABLE IF NOT EXISTS [Cronogra] ([CroFecha] datetime NOT NULL, [CroFunId] int NOT NULL, [CroNroJorn] smallint NOT NULL, [CroGHId] nchar(10) NOT NULL, [HMId] smallint NULL, PRIMARY KEY ([CroFecha], [CroFunId], [CroNroJorn], [CroGHId]))

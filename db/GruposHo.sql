@@ -1,0 +1,1 @@
+CREATE TABLE IF NOT EXISTS [GruposHo] ([GHId] nchar(10) NOT NULL, [GHHMId] smallint NULL, PRIMARY KEY ([GHId]))

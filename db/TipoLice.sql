@@ -1,0 +1,1 @@
+CREATE TABLE IF NOT EXISTS [TipoLice] ([TLicId] nchar(8) NOT NULL, [TLicHMId] smallint NULL, PRIMARY KEY ([TLicId]))
