@@ -32,7 +32,9 @@ namespace Tests
 			};
 			start.EnvironmentVariables["MONO_IOMAP"] = "all";
 			Process server = Process.Start(start);
-			AppDomain.CurrentDomain.ProcessExit += (s, e) => { try { server.Kill(); } catch (InvalidOperationException) { } };
+			EventHandler stop = (s, e) => { try { server.Kill(); } catch (InvalidOperationException) { } };
+			AppDomain.CurrentDomain.ProcessExit += stop;
+			AppDomain.CurrentDomain.DomainUnload += stop;
 			string line;
 			while ((line = server.StandardOutput.ReadLine()) != null && !line.StartsWith("listening on")) { }
 			if (line == null) throw new InvalidOperationException("the web host did not start");
@@ -41,9 +43,21 @@ namespace Tests
 
 		public class Browser
 		{
-			readonly HttpClient client = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }) { BaseAddress = root.Value };
+			readonly CookieContainer cookies = new CookieContainer();
+			readonly HttpClient client;
 			public string Html { get; private set; } = "";
 			public string Url { get; private set; } = "";
+
+			public Browser()
+			{
+				client = new HttpClient(new HttpClientHandler { CookieContainer = cookies }) { BaseAddress = root.Value };
+			}
+
+			// A cookie this browser sends from now on, as one the site gave it before.
+			public void Cookie(string name, string value)
+			{
+				cookies.Add(root.Value, new Cookie(name, value));
+			}
 
 			public string Get(string url)
 			{

@@ -68,7 +68,7 @@ namespace Tests
 		public void TheConceptDescriptionsAreLookedUp()
 		{
 			Insert(484, "Con conceptos");
-			PageHost.Rows("INSERT INTO Concept (ConId, ConDesc) VALUES (4801, 'Horas comunes'), (4802, 'Horas extras')");
+			PageHost.Rows("INSERT INTO Concept (ConId, ConDesc, ConActivo) VALUES (4801, 'Horas comunes', 1), (4802, 'Horas extras', 1)");
 			var b = Read(484);
 			b.Post("EENTER.", ("HMCONHNOR", "4801"), ("HMCONHEXTR", "4802"));
 			Assert.Equal("Horas comunes", b.Field("HMCONHNORD"));

@@ -3,22 +3,14 @@ using System.Xml.Serialization;
 using GeneXus;
 using GeneXus.Application;
 using GeneXus.Http;
-using GeneXus.Http.Client;
-using GeneXus.Http.Server;
 using GeneXus.Procedure;
-using GeneXus.Search;
-using GeneXus.Reorg;
-using GeneXus.XML;
 using GeneXus.Encryption;
-using GeneXus.Web.Security;
-using GeneXus.Webpanels;
-using GeneXus.WebSocket;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
-	public class planlicencia : GXDataArea, System.Web.SessionState.IRequiresSessionState
+	public partial class planlicencia : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
 		private short AV18anio ;
 		private short A82FunAL ;

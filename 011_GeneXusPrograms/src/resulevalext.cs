@@ -3,28 +3,14 @@ using System.Web.SessionState;
 using System.Web.UI.WebControls;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Images;
 using GeneXus.Http;
-using GeneXus.Http.Server;
-using GeneXus.Http.Client;
-using GeneXus.Mail;
 using GeneXus.Procedure;
-using GeneXus.Printer;
-using GeneXus.Resources;
-using GeneXus.Reorg;
-using GeneXus.Storage;
-using GeneXus.Search;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using GeneXus.WebControls;
-using GeneXus.XML;
 using GeneXus.Encryption;
-using GeneXus.Http.HttpClient;
-using GxClasses.Web;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
    public partial class resulevalext : GXDataArea, IRequiresSessionState

@@ -5,14 +5,10 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using GeneXus.Data;
-using GXC=GeneXus.Cryptography;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GxClasses.Web;
 using GeneXus.Procedure;
-using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Encryption;
 
 namespace GeneXus.Programs {

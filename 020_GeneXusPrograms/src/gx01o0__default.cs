@@ -10,8 +10,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Procedure;
-using GeneXus.Security;
-using GxClasses.Web;
 namespace GeneXus.Programs {
 	public class gx01o0__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
 	{

@@ -7,23 +7,14 @@ using System.Web.Services.Protocols;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Xml.Serialization;
-using GeneXus.XML;
-using GeneXus.Thread;
 using GeneXus.Application;
-using GeneXus.Web;
 using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Procedure;
-using GeneXus.Http.Server;
-using GeneXus.Http.Client;
-using GeneXus.Reorg;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Data.Types;
-using GeneXus.Messages;
-using GeneXus.Security;
 namespace GeneXus.Programs
 {
 	/// <summary>

@@ -1,6 +1,5 @@
 using System;
 using GeneXus.Data;
-using GeneXus.DataAccess;
 namespace GeneXus.Programs {
 	public class gx0320__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
 	{

@@ -7,15 +7,10 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 using GeneXus.Http;
-using GeneXus.Http.Server;
-using GeneXus.Drawing;
 namespace GeneXus.Programs {
    public partial class marcasdia : GXDataArea, IRequiresSessionState
    {

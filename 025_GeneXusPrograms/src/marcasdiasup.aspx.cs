@@ -3,17 +3,12 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Windows;
 using GeneXus.WebControls;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 using GeneXus.Encryption;
-using GeneXus.Http.Server;
 namespace GeneXus.Programs {
    public partial class marcasdiasup : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

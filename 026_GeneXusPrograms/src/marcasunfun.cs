@@ -13,11 +13,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.WebControls;
-using GeneXus.Email;
-using GeneXus.Db.DynamicSql;
-using GeneXus.Data.ADODB;
-using GeneXus.Http.GXNetCollection;
-using GeneXus.Management;
 using GeneXus.Programs;
 namespace GeneXus.Programs
 {

@@ -1,16 +1,11 @@
 using System.Web;
 using System.Web.UI;
 using System.Web.SessionState;
-using GeneXus.Configuration;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Reorg;
-using GeneXus.XML;
-using GeneXus.Search;
 using System.Xml.Serialization;
 using GeneXus.Encryption;
-using GeneXus.Http.Client;
 using System.Web.Services;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
@@ -21,7 +16,6 @@ using GeneXus.Programs;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Storage;
 
 namespace GeneXus.Programs {
    public partial class resulevalcomp_u : GXDataArea, System.Web.SessionState.IRequiresSessionState

@@ -10,13 +10,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Procedure;
-using GeneXus.Resources;
-using GeneXus.Security;
-using GeneXus.Services;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
-using GxClasses.Web;
 namespace GeneXus.Programs {
    public partial class resulevalobj : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

@@ -2,13 +2,11 @@ using System.Web;
 using System.Web.SessionState;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Programs;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 using GeneXus.Metadata;
 using GeneXus.Encryption;
 namespace GeneXus.Programs

@@ -11,22 +11,14 @@ using System.Web.Profile;
 using System.Xml.Xsl;
 using GeneXus;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 using GeneXus.Utils;
-using GeneXus.Http.WebControls;
 using GeneXus.WebControls;
-using GeneXus.XMail;
 using GeneXus.Encryption;
-using GeneXus.Management;
-using GeneXus.Security;
-using GeneXus.WebServices;
-using GeneXus.Diagnostics;
 namespace GeneXus.Programs {
    public partial class tphdef : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

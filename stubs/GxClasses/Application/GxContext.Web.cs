@@ -15,10 +15,14 @@ namespace GeneXus.Application
 		int handle { get; }
 		HttpContext HttpContext { get; }
 		HttpResponse GX_webresponse { get; }
+		GxWebResponse GX_webResponse { get; }
 		string wjLoc { get; set; }
 		short nUserReturn { get; set; }
 		short wbHandled { get; set; }
 		short wbGlbDoneStart { get; set; }
+		short wjLocDisableFrm { get; set; }
+		void setWebReturnParms(object[] parms);
+		void setWebReturnParmsMetadata(object[] names);
 		string GetRequestMethod();
 		string GetRequestQueryString();
 		string GetCookie(string name);
@@ -72,11 +76,21 @@ namespace GeneXus.Application
 
 		public HttpResponse GX_webresponse { get { return HttpContext?.Response; } }
 
+		// The answer as a page's ajax handlers write it, piece by piece.
+		public GxWebResponse GX_webResponse { get { return new GxWebResponse(this); } }
+
 		// A pending redirect (set by a page's events); "" when there is none.
 		public string wjLoc { get; set; } = "";
 		public short nUserReturn { get; set; }
 		public short wbHandled { get; set; }
 		public short wbGlbDoneStart { get; set; }
+		public short wjLocDisableFrm { get; set; }
+
+		// The values a called page gives back to its caller, and their names.
+		public object[] WebReturnParms { get; private set; } = new object[0];
+		public object[] WebReturnParmsMetadata { get; private set; } = new object[0];
+		public void setWebReturnParms(object[] parms) { WebReturnParms = parms ?? new object[0]; }
+		public void setWebReturnParmsMetadata(object[] names) { WebReturnParmsMetadata = names ?? new object[0]; }
 
 		public string GetRequestMethod()
 		{
@@ -225,5 +239,15 @@ namespace GeneXus.Application
 			foreach (object arg in args) sb.Append(' ').Append(Convert.ToString(arg));
 			return sb.ToString();
 		}
+	}
+
+	// Text added to the answer of a request, as WriteHtmlText writes it.
+	public class GxWebResponse
+	{
+		readonly IGxContext context;
+
+		public GxWebResponse(IGxContext context) { this.context = context; }
+
+		public void AddString(string text) { context.WriteHtmlText(text); }
 	}
 }

@@ -177,6 +177,15 @@ namespace GeneXus.Http
 			return WebHash.Compute(value, key);
 		}
 
+		// A signed token for a value the page sends in a "gxhash_..." hidden field: its keyed hash
+		// with the session's key (the GX_SESSION_ID cookie decrypted with the server's key).
+		protected string GetSecureSignedToken(string prefix, string value, IGxContext context)
+		{
+			return WebHash.Compute(value, Decrypt64(context.GetCookie("GX_SESSION_ID"), Crypto.GetServerKey()));
+		}
+
+		protected string UrlEncode(string value) { return HttpUtility.UrlEncode(value ?? ""); }
+
 		// Encrypt64 in a form that travels in a URL unchanged (Base64 with "-" and "_", no "=").
 		protected string UriEncrypt64(string value, string key)
 		{
@@ -237,6 +246,7 @@ namespace GeneXus.Http
 	// A part of a page that is drawn inside another page.
 	public abstract class GXWebComponent : GXHttpHandler
 	{
+		public virtual void InitializeDynEvents() { }
 	}
 
 	// The plain master page: it runs the page's start (its events) and then draws the page in

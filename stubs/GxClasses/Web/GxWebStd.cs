@@ -51,6 +51,12 @@ namespace GeneXus.Utils
 			context.WriteHtmlTextNl("<input type=\"hidden\" name=\"" + Attr(name) + "\" id=\"" + Attr(name) + "\" value=\"" + Attr(value) + "\">");
 		}
 
+		// A yes/no hidden field, as "true" or "false" (what StringUtil.StrToBool reads back).
+		public static void gx_boolean_hidden_field(IGxContext context, string name, bool value)
+		{
+			gx_hidden_field(context, name, StringUtil.BoolToStr(value));
+		}
+
 		public static void ClassAttribute(IGxContext context, string cls)
 		{
 			if (!string.IsNullOrEmpty(cls)) context.WriteHtmlText(" class=\"" + Attr(cls) + "\"");

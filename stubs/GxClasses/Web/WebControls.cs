@@ -6,13 +6,21 @@ using GeneXus.Utils;
 
 namespace GeneXus.WebControls
 {
-	public class GXCombobox
+	// A control that holds a list of values, as the pages read and set it when they do not name
+	// the control's own type: its current value, and a value checked against its items.
+	public abstract class GXWebListControl
+	{
+		public abstract string CurrentValue { get; set; }
+		public abstract string getValidValue(string value);
+	}
+
+	public class GXCombobox : GXWebListControl
 	{
 		readonly List<KeyValuePair<string, string>> items = new List<KeyValuePair<string, string>>();
 
 		public string Name { get; set; } = "";
 		public string WebTags { get; set; } = "";
-		public string CurrentValue { get; set; } = "";
+		public override string CurrentValue { get; set; } = "";
 		public int Enabled { get; set; } = 1;
 		public int Visible { get; set; } = 1;
 		public int BackColor { get; set; } = 0xFFFFFF;
@@ -34,7 +42,7 @@ namespace GeneXus.WebControls
 
 		// The value when it is one of the items (blanks at the right ignored), else the first
 		// item's value, since the combo box can show only its items. "" for an empty list.
-		public string getValidValue(string value)
+		public override string getValidValue(string value)
 		{
 			foreach (var item in items)
 				if (StringUtil.StrCmp(StringUtil.RTrim(item.Key), StringUtil.RTrim(value)) == 0) return item.Key;
@@ -62,5 +70,20 @@ namespace GeneXus.WebControls
 		public int Enabled { get; set; } = 1;
 		public int Visible { get; set; } = 1;
 		public int BackColor { get; set; } = 0xFFFFFF;
+	}
+
+	// A grid of a page, its columns and its rows. So far a page only makes them (056 tphdef's
+	// initialize); what they draw comes with the first page that shows a grid.
+	public class GXWebGrid
+	{
+		public GXWebGrid(GeneXus.Application.IGxContext context) { }
+	}
+
+	public class GXWebColumn
+	{
+	}
+
+	public class GXWebRow
+	{
 	}
 }
