@@ -86,12 +86,13 @@ namespace Tests
 				foreach (Match m in Regex.Matches(Html, "<input\\b[^>]*>", RegexOptions.IgnoreCase))
 				{
 					string name = Attribute(m.Value, "name"), type = Attribute(m.Value, "type").ToLowerInvariant();
-					if (name == "" || type == "submit" || type == "button" || type == "image") continue;
+					if (name == "" || type == "submit" || type == "button" || type == "image" || Disabled(m.Value)) continue;
 					if ((type == "checkbox" || type == "radio") && !Regex.IsMatch(m.Value, "\\bchecked\\b", RegexOptions.IgnoreCase)) continue;
 					fields[name] = Attribute(m.Value, "value");
 				}
 				foreach (Match m in Regex.Matches(Html, "<select\\b[^>]*>(.*?)</select>", RegexOptions.IgnoreCase | RegexOptions.Singleline))
 				{
+					if (Disabled(m.Value.Substring(0, m.Value.IndexOf('>') + 1))) continue;
 					var option = Regex.Match(m.Groups[1].Value, "<option\\b[^>]*\\bselected\\b[^>]*>", RegexOptions.IgnoreCase);
 					if (!option.Success) option = Regex.Match(m.Groups[1].Value, "<option\\b[^>]*>", RegexOptions.IgnoreCase);
 					fields[Attribute(m.Value, "name")] = Attribute(option.Value, "value");
@@ -100,6 +101,8 @@ namespace Tests
 					fields[Attribute(m.Value, "name")] = WebUtility.HtmlDecode(m.Groups[1].Value);
 				return fields;
 			}
+
+			static bool Disabled(string tag) { return Regex.IsMatch(tag, "\\sdisabled\\b", RegexOptions.IgnoreCase); }
 
 			public string Field(string name) { return Fields().TryGetValue(name, out string v) ? v : null; }
 

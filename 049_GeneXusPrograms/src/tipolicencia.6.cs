@@ -4,8 +4,6 @@ using GeneXus;
 using GeneXus.Application;
 using GeneXus.Encryption;
 using GeneXus.Http;
-using GeneXus.Http.Server;
-using GeneXus.Http.Client;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using System.Xml.Serialization;

@@ -4,21 +4,13 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
-using GeneXus.Http.Server;
-using GeneXus.Http.Client;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Search;
 using GeneXus.Utils;
-using GeneXus.Programs.genexussecurity;
-using GeneXus.Web;
-using GeneXus.Resources;
 using GeneXus.WebControls;
 using System.Web.SessionState;
 using System.Web;
 using GeneXus.Programs;
-using GeneXus.WebComponents;
 namespace GeneXus.Programs
 {
    public partial class tipolicencia : GXDataArea , System.Web.SessionState.IRequiresSessionState

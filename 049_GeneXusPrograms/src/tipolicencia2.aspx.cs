@@ -8,11 +8,9 @@ using System.Web.UI.WebControls.WebParts;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.XML;
 namespace GeneXus.Programs
 {
    public partial class tipolicencia : GXDataArea , System.Web.SessionState.IRequiresSessionState

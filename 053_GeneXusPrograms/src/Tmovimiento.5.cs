@@ -1,14 +1,10 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Configuration;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
-using GeneXus.Http.Client;
-using GeneXus.Http.Server;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.XML;
 using System.Web;
 using System.Web.SessionState;
 using System.Xml.Serialization;

@@ -8,18 +8,14 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using GeneXus.Application;
+using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
-using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.WebControls;
 using GeneXus.Encryption;
-using GeneXus.Http.Client;
 
 namespace GeneXus.Programs {
    public partial class tmovimiento : GXDataArea, System.Web.SessionState.IRequiresSessionState

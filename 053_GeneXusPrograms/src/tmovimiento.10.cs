@@ -6,7 +6,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 namespace GeneXus.Programs {
    public partial class tmovimiento : GXDataArea, IRequiresSessionState
    {

@@ -1,13 +1,8 @@
 using System;
-using GeneXus.Mime;
 using GeneXus.Application;
-using GeneXus.Resources;
-using GeneXus.Services;
 using GeneXus.Utils;
-using GeneXus.Graphics;
 using GeneXus.Http;
 using GeneXus.Data.NTier;
-using System.Web.Services;
 using System.Xml.Serialization;
 using System.Web.SessionState;
 namespace GeneXus.Programs

@@ -8,16 +8,11 @@ using System.Web.UI.WebControls;
 using System.Xml.Serialization;
 using GeneXus;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Encryption;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Http;
-using GeneXus.Http.Server;
-using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Storage;
 namespace GeneXus.Programs {
    public partial class tmovimiento : GXDataArea, IRequiresSessionState
    {

@@ -3,7 +3,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.Programs;
@@ -11,7 +10,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.WebControls;
 using GeneXus.Data;
-using GeneXus.Http.Server;
 
 namespace GeneXus.Programs {
    public partial class tmovimiento : GXDataArea

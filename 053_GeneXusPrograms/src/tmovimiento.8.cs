@@ -8,15 +8,9 @@ using System.Web.SessionState;
 using System.Xml.Serialization;
 using System.Data.SqlClient;
 using System.Data.OleDb;
-using GeneXus.IO;
-using GeneXus.Security;
-using GeneXus.DateTimeExtensions;
-using GeneXus.DecimalExtensions;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Data;
 using GeneXus.Application;
-using GeneXus.Search;
 using GeneXus.Metadata;
 using GeneXus.Programs;
 namespace GeneXus.Programs {

@@ -1,4 +1,3 @@
-using GeneXus.Configuration;
 using GeneXus.Data;
 using GeneXus.Http;
 using GeneXus.Procedure;

@@ -5,14 +5,11 @@ using System.Web.UI.HtmlControls;
 using System.Web.SessionState;
 using GeneXus;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using System.Xml.Serialization;
-using GeneXus.Configuration;
 using GeneXus.Encryption;
 namespace GeneXus.Programs {
    public partial class tmovimiento : GXDataArea , System.Web.SessionState.IRequiresSessionState

@@ -39,7 +39,7 @@ namespace GeneXus.Encryption
 			try
 			{
 				byte[] data = Convert.FromBase64String(value ?? "");
-				if (data.Length < 32) return "";
+				if (data.Length < 32 || data.Length % 16 != 0) return "";
 				using (var aes = Aes.Create())
 				{
 					aes.Key = KeyBytes(key);

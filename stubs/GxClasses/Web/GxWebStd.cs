@@ -102,22 +102,29 @@ namespace GeneXus.Utils
 			context.WriteHtmlText(">" + Text(caption) + "</label>");
 		}
 
-		// A one-line text field; a disabled one is shown but not posted.
+		// A one-line text field. A disabled one is read-only and an invisible one hidden: both are
+		// still posted, since the page reads every one of its fields back.
 		public static void gx_single_line_edit(IGxContext context, string internalName, string value, int length, int enabled, int visible, int backColor, string cls)
 		{
-			if (visible == 0) return;
 			context.WriteHtmlText("<input type=\"text\" name=\"" + Attr(internalName) + "\" id=\"" + Attr(internalName) + "\" value=\"" + Attr(value) + "\"");
 			if (length > 0) context.WriteHtmlText(" maxlength=\"" + length + "\" size=\"" + length + "\"");
-			context.WriteHtmlText(" style=\"background-color:" + context.BuildHTMLColor(backColor) + "\"");
+			context.WriteHtmlText(" style=\"background-color:" + context.BuildHTMLColor(backColor) + (visible == 0 ? ";display:none" : "") + "\"");
 			ClassAttribute(context, cls);
-			context.WriteHtmlText(enabled == 0 ? " disabled>" : ">");
+			context.WriteHtmlText(enabled == 0 ? " readonly>" : ">");
+		}
+
+		// A control that can't be posted while disabled posts its value in a hidden field instead.
+		static void DisabledValue(IGxContext context, string internalName, string value)
+		{
+			context.WriteHtmlText("<input type=\"hidden\" name=\"" + Attr(internalName) + "\" value=\"" + Attr(value) + "\">");
 		}
 
 		// Checked when the value is the check box's checked value; posts that value when checked.
 		public static void gx_checkbox_ctrl(IGxContext context, GXCheckbox control, string internalName, string value, string checkedValue, string cls)
 		{
-			if (control.Visible == 0) return;
 			bool isChecked = StringUtil.StrCmp(StringUtil.RTrim(value), StringUtil.RTrim(checkedValue)) == 0;
+			if (isChecked && (control.Enabled == 0 || control.Visible == 0)) DisabledValue(context, internalName, checkedValue);
+			if (control.Visible == 0) return;
 			context.WriteHtmlText("<input type=\"checkbox\" name=\"" + Attr(internalName) + "\" id=\"" + Attr(internalName) + "\" value=\"" + Attr(checkedValue) + "\"");
 			ClassAttribute(context, cls);
 			context.WriteHtmlText((isChecked ? " checked" : "") + (control.Enabled == 0 ? " disabled>" : ">"));
@@ -128,6 +135,7 @@ namespace GeneXus.Utils
 		// The combo box's items; the one equal to the value (blanks at the right ignored) is chosen.
 		public static void gx_combobox_ctrl(IGxContext context, GXCombobox control, string internalName, string value, string cls)
 		{
+			if (control.Enabled == 0 || control.Visible == 0) DisabledValue(context, internalName, value);
 			if (control.Visible == 0) return;
 			context.WriteHtmlText("<select name=\"" + Attr(internalName) + "\" id=\"" + Attr(internalName) + "\"");
 			context.WriteHtmlText(" style=\"background-color:" + context.BuildHTMLColor(control.BackColor) + "\"");

@@ -1,0 +1,37 @@
+// UserMain, UserMainFullajax and standaloneStartup of tmovimiento (part 053), missing from the
+// first commit and written in the shape of the complete pages (050 tliquidacion, 048 thormarcas):
+// ExecuteStartEvent runs standaloneStartup, which reads the posted form back
+// (standaloneStartupServer), sets the buttons for the mode and then runs Process() on the posted
+// event.
+using System;
+using GeneXus.Http;
+using GeneXus.Utils;
+
+namespace GeneXus.Programs {
+   public partial class tmovimiento : GXDataArea, System.Web.SessionState.IRequiresSessionState
+   {
+      protected void UserMain( )
+      {
+         standaloneStartup( ) ;
+      }
+
+      protected void UserMainFullajax( )
+      {
+         INITENV();
+         INITTRN();
+         UserMain();
+         Draw();
+         SendCloseFormHiddens( ) ;
+      }
+
+      protected void standaloneStartup( )
+      {
+         standaloneStartupServer( ) ;
+         disable_std_buttons( ) ;
+         enableDisable( ) ;
+         Process( ) ;
+      }
+
+   }
+
+}

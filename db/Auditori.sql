@@ -1,0 +1,1 @@
+CREATE TABLE IF NOT EXISTS [Auditori] ([AudId] INTEGER NOT NULL, [AudFchHora] datetime NOT NULL, [AudModulo] smallint NOT NULL, [AudNro] int NOT NULL, [AudDescripcion] varchar(1000) NOT NULL, PRIMARY KEY ([AudId]))

@@ -1,0 +1,1 @@
+CREATE TABLE IF NOT EXISTS [MovCC] ([MovCCId] nchar(12) NOT NULL, [MovCCDesc] nchar(30) NULL, PRIMARY KEY ([MovCCId]))

@@ -1,0 +1,1 @@
+CREATE TABLE IF NOT EXISTS [TipLiqui] ([TLId] nchar(1) NOT NULL, [TLDesc] nchar(20) NULL, PRIMARY KEY ([TLId]))
