@@ -53,10 +53,14 @@ namespace Tests
 				client = new HttpClient(new HttpClientHandler { CookieContainer = cookies }) { BaseAddress = root.Value };
 			}
 
-			// A cookie this browser sends from now on, as one the site gave it before.
-			public void Cookie(string name, string value)
+			// Opens a page as a calling page links to it: the parameters and their checksum,
+			// encrypted with the session's key. No calling page is in the program, so the browser
+			// brings a session cookie the server did not issue, whose key is empty.
+			public string GetLinked(string page, string parameters)
 			{
-				cookies.Add(root.Value, new Cookie(name, value));
+				cookies.Add(root.Value, new Cookie("GX_SESSION_ID", "x"));
+				string query = page + parameters;
+				return Get(page + "?" + GeneXus.Encryption.Crypto.Encrypt64(query + GeneXus.Encryption.Crypto.CheckSum(query, 6), "").TrimEnd('=').Replace('+', '-').Replace('/', '_'));
 			}
 
 			public string Get(string url)
@@ -113,7 +117,8 @@ namespace Tests
 			}
 		}
 
-		// Reads a table of the database that the pages use (web/data/<database>.db).
+		// Runs SQL on a database that the pages use (web/data/<database>.db) and gives back the rows
+		// it reads.
 		public static List<Dictionary<string, object>> Rows(string sql, string database = "Default")
 		{
 			string repo = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using GeneXus.Encryption;
 using Xunit;
 
 namespace Tests
@@ -24,9 +23,7 @@ namespace Tests
 		static PageHost.Browser Open(string mode, string id = "")
 		{
 			var b = new PageHost.Browser();
-			b.Cookie("GX_SESSION_ID", "x");
-			string query = "tipolicencia.aspx" + id + "," + mode;
-			b.Get("tipolicencia.aspx?" + Crypto.Encrypt64(query + Crypto.CheckSum(query, 6), "").TrimEnd('=').Replace('+', '-').Replace('/', '_'));
+			b.GetLinked("tipolicencia.aspx", id + "," + mode);
 			return b;
 		}
 

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using GeneXus.Encryption;
 using Xunit;
 
 namespace Tests
@@ -32,9 +31,7 @@ namespace Tests
 		static PageHost.Browser Open(string mode, string movId = "0")
 		{
 			var b = new PageHost.Browser();
-			b.Cookie("GX_SESSION_ID", "x");
-			string query = "tmovimiento.aspx" + movId + ",0,,,0," + mode;
-			b.Get("tmovimiento.aspx?" + Crypto.Encrypt64(query + Crypto.CheckSum(query, 6), "").TrimEnd('=').Replace('+', '-').Replace('/', '_'));
+			b.GetLinked("tmovimiento.aspx", movId + ",0,,,0," + mode);
 			return b;
 		}
 
