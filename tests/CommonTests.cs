@@ -49,7 +49,7 @@ namespace Tests
 				var context = ContextWithBase("pruebas");
 				var dataStore = (GxDataStore)context.GetDataStore("Default");
 				new beforeconnectnet(context).execute(ref dataStore);
-				Assert.Equal("Error: No existe el archivo gente.ini o no se puede acceder.", context.GX_msglist.getItemText(1));
+				Assert.Equal("Error: No existe el archivo gente.ini o no se puede acceder.", context.GX_msglist.Items[0].Text);
 			}
 			finally
 			{

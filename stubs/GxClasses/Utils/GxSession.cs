@@ -8,8 +8,6 @@ namespace GeneXus.Http
 	{
 		string Get(string key);
 		void Set(string key, string value);
-		void Remove(string key);
-		void Destroy();
 	}
 
 	// Kept in the context when no web request is running.
@@ -18,8 +16,6 @@ namespace GeneXus.Http
 		readonly Dictionary<string, string> values = new Dictionary<string, string>();
 		public string Get(string key) { lock (values) return values.TryGetValue(key, out string v) ? v : ""; }
 		public void Set(string key, string value) { lock (values) values[key] = value; }
-		public void Remove(string key) { lock (values) values.Remove(key); }
-		public void Destroy() { lock (values) values.Clear(); }
 	}
 
 	// The ASP.NET session of the current request.
@@ -28,7 +24,5 @@ namespace GeneXus.Http
 		readonly System.Web.SessionState.HttpSessionState session = HttpContext.Current.Session;
 		public string Get(string key) { return session[key] as string ?? ""; }
 		public void Set(string key, string value) { session[key] = value; }
-		public void Remove(string key) { session.Remove(key); }
-		public void Destroy() { session.Abandon(); }
 	}
 }

@@ -13,7 +13,6 @@ namespace GeneXus.Utils
 
 		readonly List<Item> items = new List<Item>();
 		public int DisplayMode { get; set; }
-		public int ItemCount { get { return items.Count; } }
 		public IList<Item> Items { get { return items; } }
 
 		public void addItem(string text) { addItem(text, "", 0, ""); }
@@ -24,8 +23,5 @@ namespace GeneXus.Utils
 		{
 			items.Add(new Item { Text = text, Id = id, Type = type, Att = att });
 		}
-
-		public string getItemText(int i) { return items[i - 1].Text; }
-		public void removeAllItems() { items.Clear(); }
 	}
 }
