@@ -25,6 +25,7 @@ namespace GeneXus.Application
 		void setWebReturnParmsMetadata(object[] names);
 		string GetRequestMethod();
 		string GetRequestQueryString();
+		string GetReferer();
 		string GetCookie(string name);
 		short SetCookie(string name, string value, string path, DateTime expires, string domain, int secure);
 		int GetHttpSecure();
@@ -48,6 +49,7 @@ namespace GeneXus.Application
 		string GetBrowserVersion();
 		string GetBuildNumber(int buildNumber);
 		string GetMessage(string id, object[] args);
+		HttpAjaxContext httpAjaxContext { get; }
 	}
 
 	public partial class GxContext
@@ -76,6 +78,9 @@ namespace GeneXus.Application
 
 		public HttpResponse GX_webresponse { get { return HttpContext?.Response; } }
 
+		// What a page sends the client script besides the HTML: nothing here (see HttpAjaxContext).
+		public HttpAjaxContext httpAjaxContext { get; } = new HttpAjaxContext();
+
 		// The answer as a page's ajax handlers write it, piece by piece.
 		public GxWebResponse GX_webResponse { get { return new GxWebResponse(this); } }
 
@@ -103,6 +108,12 @@ namespace GeneXus.Application
 			if (HttpContext == null) return "";
 			string query = HttpContext.Request.Url.Query;
 			return query.StartsWith("?") ? query.Substring(1) : query;
+		}
+
+		// The page the browser came from (its Referer header), "" when it sent none.
+		public string GetReferer()
+		{
+			return HttpContext?.Request.UrlReferrer?.ToString() ?? "";
 		}
 
 		// A cookie set earlier in this request wins over the one the browser sent, so a page reads
@@ -249,5 +260,13 @@ namespace GeneXus.Application
 		public GxWebResponse(IGxContext context) { this.context = context; }
 
 		public void AddString(string text) { context.WriteHtmlText(text); }
+	}
+
+	// The answers of the ajax calls that a page makes for its grids. Ajax calls are not served, and
+	// a full page draws its grid rows and their hidden fields in the form as it writes them.
+	public class HttpAjaxContext
+	{
+		public void ajax_sending_grid_row(GeneXus.WebControls.GXWebRow row) { }
+		public string getJSONContainerResponse(GeneXus.WebControls.GXWebGrid container) { return ""; }
 	}
 }

@@ -20,6 +20,7 @@ namespace GeneXus.Http
 		List<string[]> parameters;
 		int nextParameter;
 		readonly Dictionary<string, string> eventMetadata = new Dictionary<string, string>();
+		readonly Dictionary<string, string> changedPostValues = new Dictionary<string, string>();
 
 		public bool IsReusable { get { return false; } }
 
@@ -43,11 +44,19 @@ namespace GeneXus.Http
 		{
 			HttpContext http = context.HttpContext;
 			if (http == null || http.Response.StatusCode == 403) return "";
+			if (changedPostValues.TryGetValue(name, out string changed)) return changed;
 			string[] values = http.Request.Form.GetValues(name);
 			if (values == null) return "";
 			for (int i = values.Length - 1; i >= 0; i--)
 				if (!string.IsNullOrEmpty(values[i])) return values[i];
 			return "";
+		}
+
+		// Replaces a posted value for the rest of the request: later cgiGet calls of that name
+		// read the new value (a page writes back a grid row's values this way).
+		protected void ChangePostValue(string name, string value)
+		{
+			changedPostValues[name] = value ?? "";
 		}
 
 		// The parameters of the query string: "a,b,c" by position, or "name=value&..." by name.
@@ -243,10 +252,48 @@ namespace GeneXus.Http
 		public virtual string AjaxOnSessionTimeout() { return ""; }
 	}
 
-	// A part of a page that is drawn inside another page.
+	// A part of a page that is drawn inside another page, or opened on its own as a page. The page
+	// that holds it prepares it with its parameters (componentprepare), lets it handle the posted
+	// event (componentprocess) and draws it where it goes (componentdraw); its fields are named
+	// with its prefix.
 	public abstract class GXWebComponent : GXHttpHandler
 	{
+		bool justCreated;
+
 		public virtual void InitializeDynEvents() { }
+		public virtual void initialize_properties() { }
+		public virtual void componentbind(object[] parms) { }
+		public virtual void componentrestorestate(string prefix, string subfilePrefix) { }
+		public virtual void componentprepare(object[] parms) { }
+		public virtual void componentprocess(string prefix, string subfilePrefix, string eventName) { }
+		public virtual void componentstart() { }
+		public virtual void componentdraw() { }
+		public virtual void componentjscripts() { }
+		public virtual void componentthemes() { }
+		public virtual string getstring(string control) { return ""; }
+		public virtual string GetPgmname() { return ""; }
+		public virtual string GetPgmdesc() { return ""; }
+		public virtual bool SupportAjaxEvent() { return false; }
+		public virtual string AjaxOnSessionTimeout() { return ""; }
+
+		// The parameter at that position, null past the end.
+		protected object getParm(object[] parms, int index)
+		{
+			return parms != null && index < parms.Length ? parms[index] : null;
+		}
+
+		// True when the component was made in this request (its fields were not posted with it).
+		protected bool GetJustCreated() { return justCreated; }
+		protected void setjustcreated() { justCreated = true; }
+
+		// Components are made by the page that holds them, never from a URL of their own.
+		protected bool IsUrlCreated() { return false; }
+
+		// The list of the page's components and the component's state and messages are for the
+		// client scripts, which the stand-in does not serve: the component draws its messages itself.
+		protected void AddComponentObject(string prefix, string name, bool justCreated) { }
+		protected void SaveComponentMsgList(string prefix) { }
+		protected void SendWebComponentState() { }
 	}
 
 	// The plain master page: it runs the page's start (its events) and then draws the page in

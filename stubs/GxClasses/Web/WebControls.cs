@@ -6,12 +6,24 @@ using GeneXus.Utils;
 
 namespace GeneXus.WebControls
 {
+	// A control of a page, as the pages set it when they do not name the control's own type.
+	public abstract class GXWebControl
+	{
+		public int Enabled { get; set; } = 1;
+		public int Visible { get; set; } = 1;
+		public int BackColor { get; set; } = 0xFFFFFF;
+	}
+
 	// A control that holds a list of values, as the pages read and set it when they do not name
-	// the control's own type: its current value, and a value checked against its items.
-	public abstract class GXWebListControl
+	// the control's own type: its current value, its items, and a value checked against them.
+	public abstract class GXWebListControl : GXWebControl
 	{
 		public abstract string CurrentValue { get; set; }
 		public abstract string getValidValue(string value);
+		public abstract void addItem(string value, string text, int index);
+		public abstract void removeAllItems();
+		public abstract int ItemCount { get; }
+		public abstract string ToJavascriptSource();
 	}
 
 	public class GXCombobox : GXWebListControl
@@ -21,21 +33,18 @@ namespace GeneXus.WebControls
 		public string Name { get; set; } = "";
 		public string WebTags { get; set; } = "";
 		public override string CurrentValue { get; set; } = "";
-		public int Enabled { get; set; } = 1;
-		public int Visible { get; set; } = 1;
-		public int BackColor { get; set; } = 0xFFFFFF;
 
 		// Adds a value and its text; an index of 0 (or past the end) adds it last, else at that
 		// 1-based position.
-		public void addItem(string value, string text, int index)
+		public override void addItem(string value, string text, int index)
 		{
 			var item = new KeyValuePair<string, string>(value ?? "", text ?? "");
 			if (index <= 0 || index > items.Count) items.Add(item); else items.Insert(index - 1, item);
 		}
 
-		public void removeAllItems() { items.Clear(); }
+		public override void removeAllItems() { items.Clear(); }
 
-		public int ItemCount { get { return items.Count; } }
+		public override int ItemCount { get { return items.Count; } }
 
 		internal string getItemValue(int i) { return items[i - 1].Key; }
 		internal string getItemText(int i) { return items[i - 1].Value; }
@@ -50,7 +59,7 @@ namespace GeneXus.WebControls
 		}
 
 		// The items and the current value as a JavaScript array: [["F","Fijo"],...,"F"].
-		public string ToJavascriptSource()
+		public override string ToJavascriptSource()
 		{
 			var sb = new StringBuilder("[");
 			foreach (var item in items)
@@ -60,30 +69,74 @@ namespace GeneXus.WebControls
 		}
 	}
 
-	public class GXCheckbox
+	public class GXCheckbox : GXWebControl
 	{
 		public string Name { get; set; } = "";
 		public string WebTags { get; set; } = "";
 		public string Caption { get; set; } = "";
 		// The value the page gives the check box, as its generated code sets it.
 		public string CheckedValue { get; set; } = "";
-		public int Enabled { get; set; } = 1;
-		public int Visible { get; set; } = 1;
-		public int BackColor { get; set; } = 0xFFFFFF;
 	}
 
-	// A grid of a page, its columns and its rows. So far a page only makes them (056 tphdef's
-	// initialize); what they draw comes with the first page that shows a grid.
+	// A grid of a page, its columns and its rows. A full page has no client script to draw a grid
+	// from its data, so each row is drawn where the page adds it, as a line of a table whose start
+	// and titles the page writes: one cell for each of the row's columns.
 	public class GXWebGrid
 	{
-		public GXWebGrid(GeneXus.Application.IGxContext context) { }
+		readonly GeneXus.Application.IGxContext context;
+
+		public GXWebGrid(GeneXus.Application.IGxContext context) { this.context = context; }
+
+		public void AddRow(GXWebRow row)
+		{
+			context.WriteHtmlText("<tr>");
+			foreach (System.Action<GeneXus.Application.IGxContext> cell in row.Cells)
+			{
+				context.WriteHtmlText("<td>");
+				cell(context);
+				context.WriteHtmlText("</td>");
+			}
+			context.WriteHtmlTextNl("</tr>");
+		}
 	}
 
 	public class GXWebColumn
 	{
 	}
 
+	// A line of a grid: its cells, each drawn like the control of its kind under the row's own
+	// internal name (the name with the row's number, e.g. "COEID1_0001"), which the page reads back
+	// with cgiGet.
 	public class GXWebRow
+	{
+		internal readonly List<System.Action<GeneXus.Application.IGxContext>> Cells = new List<System.Action<GeneXus.Application.IGxContext>>();
+
+		public static GXWebRow GetNew(GeneXus.Application.IGxContext context) { return new GXWebRow(); }
+
+		// The properties as the page gives them: for an "edit" the internal name, the value, its
+		// formatted text, ..., the visibility (16), the enabled flag (17) and the length (25); for a
+		// "combobox" the control, the internal name, the value, ..., the visibility (9) and the
+		// enabled flag (10).
+		public void AddColumnProperties(string type, int count, bool isAjax, object[] props)
+		{
+			if (type == "edit")
+			{
+				string name = (string)props[0], value = System.Convert.ToString(props[1]);
+				int visible = System.Convert.ToInt32(props[16]) == 0 ? 0 : 1, enabled = System.Convert.ToInt32(props[17]), length = System.Convert.ToInt32(props[25]);
+				Cells.Add(context => GxWebStd.gx_single_line_edit(context, name, value, length, enabled, visible, 0xFFFFFF, "Attribute"));
+			}
+			else if (type == "combobox")
+			{
+				var control = (GXCombobox)props[0];
+				string name = (string)props[1], value = System.Convert.ToString(props[2]);
+				Cells.Add(context => GxWebStd.gx_combobox_ctrl(context, control, name, value, "Attribute"));
+			}
+		}
+	}
+
+	// A user control of a page (a control that the browser's script draws, such as a message
+	// box). So far the pages only make it; what it draws comes with the first page that shows one.
+	public class GXUserControl
 	{
 	}
 }
