@@ -1,12 +1,7 @@
 using GeneXus.Utils;
-using GeneXus.Properties;
 using GeneXus.Metadata;
 using GeneXus.Application;
 using GeneXus.Http;
-using GeneXus.Http.Client;
-using GeneXus.Configuration;
-using GeneXus.Http.Server;
-using GeneXus.Transactions;
 using GeneXus.Data.ADO;
 using System;
 using System.Web;
@@ -15,8 +10,6 @@ using GeneXus.WebControls;
 using System.Web.SessionState;
 using GeneXus.Data.NTier;
 using GeneXus.Data;
-using GeneXus.Search;
-using System.Web.Services.Protocols;
 namespace GeneXus.Programs
 {
 	public partial class envcorreo : GXDataArea , System.Web.SessionState.IRequiresSessionState

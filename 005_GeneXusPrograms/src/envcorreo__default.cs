@@ -8,9 +8,9 @@ namespace GeneXus.Programs {
    public class envcorreo__default : DataStoreHelperBase, IDataStoreHelper
    {
       /// <summary>
-      /// Wraps each definition in a cursor object. Indexes 9, 10, 14, 15 and 16 are INSERT, UPDATE
-      /// or DELETE statements, so they use UpdateCursor. Every other index is a SELECT and uses
-      /// ForEachCursor.
+      /// Wraps each definition in a cursor object. Indexes 8, 9, 10, 14, 15 and 16 are INSERT,
+      /// UPDATE or DELETE statements, so they use UpdateCursor. Every other index is a SELECT and
+      /// uses ForEachCursor.
       /// </summary>
       public ICursor[] getCursors( )
       {
@@ -24,7 +24,7 @@ namespace GeneXus.Programs {
          ,new ForEachCursor(def[5])
          ,new ForEachCursor(def[6])
          ,new ForEachCursor(def[7])
-         ,new ForEachCursor(def[8])
+         ,new UpdateCursor(def[8])
          ,new UpdateCursor(def[9])
          ,new UpdateCursor(def[10])
          ,new ForEachCursor(def[11])

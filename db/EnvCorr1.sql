@@ -1,0 +1,1 @@
+CREATE TABLE IF NOT EXISTS [EnvCorr1] ([ECoId] int NOT NULL, [ECoId1] smallint NOT NULL, [ECoFec1] datetime NOT NULL, [ECoCorreoD] nvarchar(100) NOT NULL, [ECoNombreD] nvarchar(120) NOT NULL, [ECoCuerpo] nvarchar(2000) NOT NULL, [ECoEstado] smallint NOT NULL, [ECoTextAux] nvarchar(200) NOT NULL, PRIMARY KEY ([ECoId], [ECoId1]))
