@@ -1,19 +1,12 @@
 using GeneXus.Utils;
-using GeneXus.Http.Server;
 using System;
 using System.Xml.Serialization;
 
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Http.Client;
-using GeneXus.Http.Server;
 using GeneXus.Http;
-using GeneXus.Graphics;
 using GeneXus.Procedure;
-using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.WebControls;
 
 namespace GeneXus.Programs

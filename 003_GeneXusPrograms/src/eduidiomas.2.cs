@@ -1,12 +1,9 @@
 using GeneXus.Data;
 using GeneXus.Procedure;
-using GeneXus.WebComponents;
 using GeneXus.Utils;
 using GeneXus.Http;
-using GeneXus.Security;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.XML;
 using System;
 using System.Web.SessionState;
 using System.Web.UI;

@@ -9,7 +9,6 @@ using System;
 using System.Drawing.Printing;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
@@ -17,10 +16,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Encryption;
 using GeneXus.Http;
-using GeneXus.Http.Server;
-using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Storage;
 using System.Web.SessionState;
 
 namespace GeneXus.Programs

@@ -1,5 +1,4 @@
 using GeneXus.Data.NTier;
-using GeneXus.Db;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;

@@ -2,12 +2,9 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.XMLSerializer;
 using System.Web.SessionState;
 namespace GeneXus.Programs {
    public partial class eduidiomas : GXDataArea, IRequiresSessionState

@@ -3,20 +3,14 @@ using GeneXus;
 using GeneXus.Application;
 using GeneXus.Encryption;
 using GeneXus.Http;
-using GeneXus.Http.Server;
-using GeneXus.Http.Client;
-using GeneXus.Http.HttpSoapService;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.WebControls;
-using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Metadata;
 using GeneXus.Programs;
-using GeneXus.Storage;
 namespace GeneXus.Programs {
    /// <summary>
    /// m_eduidiomas

@@ -1,10 +1,8 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Http;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
 	public partial class evresult : GXDataArea, System.Web.SessionState.IRequiresSessionState
@@ -221,7 +219,7 @@ namespace GeneXus.Programs {
 			// Status 101 means the cursor returned no row, so this branch runs only when the area
 			// lookup found nothing. The error is raised only for a nonzero area id, so zero stands
 			// for "no area" and passes without a record.
-			if ( (pr_default.getStatus(7) != 101) )
+			if ( (pr_default.getStatus(7) == 101) )
 			{
 				if ( ! ( (0==A1485EVODcArId) ) )
 				{

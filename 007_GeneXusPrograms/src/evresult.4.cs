@@ -5,11 +5,8 @@ using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Reorg;
 namespace GeneXus.Programs {
    public partial class evresult : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {

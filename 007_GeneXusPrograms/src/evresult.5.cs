@@ -4,14 +4,11 @@
 */
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 using System.Web.SessionState;
 using GeneXus.Programs;

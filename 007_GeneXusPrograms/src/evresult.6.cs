@@ -4,7 +4,6 @@ using System.Web.SessionState;
 using GeneXus;
 using GeneXus.Http;
 using GeneXus.Utils;
-using GeneXus.Configuration;
 using GeneXus.Procedure;
 
 namespace GeneXus.Programs {

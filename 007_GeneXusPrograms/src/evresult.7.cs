@@ -5,13 +5,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using GeneXus.Application;
-using GeneXus.Controls;
-using GeneXus.Controls.WebControls;
 using GeneXus.Http;
-using GeneXus.Messages;
-using GeneXus.Storage;
-using GeneXus.Localization;
-using GeneXus.DataAccess;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {

@@ -5,30 +5,16 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Http;
-using GeneXus.Http.Client;
-using GeneXus.Reorg;
-using GeneXus.Search;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.WebControls;
 using GeneXus.Encryption;
-using GeneXus.Http.Server;
-using GeneXus.Mail;
-using GeneXus.Notifications;
-using GeneXus.WebSockets;
 using GeneXus.Data.ADO;
-using GeneXus.Management;
-using GeneXus.XML;
-using GeneXus.Services;
 using System.Net.Security;
-using GeneXus.Voice;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using MetricsAspNetWrapper;
 namespace GeneXus.Programs {
    public partial class evresult : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {

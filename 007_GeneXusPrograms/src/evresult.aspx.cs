@@ -116,7 +116,7 @@ namespace GeneXus.Programs {
             GXt_char1 = A1158EvOFunApeN;
             // The name parts are passed by ref, so they are published again afterwards in case the
             // procedure changed them.
-            new pconcatapenomw(context ).execute( ref  A1164EvOFunNom1, ref  A1165EvOFunNom2, ref  A1166EvOFunApe1, ref  A1167EvOFunApe2, out  GXt_char1) ;
+            new pconcatapenomw(context ).execute( ref  A1164EvOFunNom1, ref  A1165EvOFunNom2, ref  A1166EvOFunApe1, ref  A1167EvOFunApe2, ref  GXt_char1) ;
             AssignAttri("", false, "A1164EvOFunNom1", A1164EvOFunNom1);
             AssignAttri("", false, "A1165EvOFunNom2", A1165EvOFunNom2);
             AssignAttri("", false, "A1166EvOFunApe1", A1166EvOFunApe1);
@@ -145,7 +145,7 @@ namespace GeneXus.Programs {
             AssignAttri("", false, "A1171EvRFunApe2", A1171EvRFunApe2);
             pr_default.close(22);
             GXt_char1 = A1159EvRFunApeN;
-            new pconcatapenomw(context ).execute( ref  A1168EvRFunNom1, ref  A1169EvRFunNom2, ref  A1170EvRFunApe1, ref  A1171EvRFunApe2, out  GXt_char1) ;
+            new pconcatapenomw(context ).execute( ref  A1168EvRFunNom1, ref  A1169EvRFunNom2, ref  A1170EvRFunApe1, ref  A1171EvRFunApe2, ref  GXt_char1) ;
             AssignAttri("", false, "A1168EvRFunNom1", A1168EvRFunNom1);
             AssignAttri("", false, "A1169EvRFunNom2", A1169EvRFunNom2);
             AssignAttri("", false, "A1170EvRFunApe1", A1170EvRFunApe1);
@@ -168,7 +168,7 @@ namespace GeneXus.Programs {
             AssignAttri("", false, "A1438EVCFunApe2", A1438EVCFunApe2);
             pr_default.close(23);
             GXt_char1 = A1439EVCFunApeN;
-            new pconcatapenomw(context ).execute( ref  A1435EVCFunNom1, ref  A1436EVCFunNom2, ref  A1437EVCFunApe1, ref  A1438EVCFunApe2, out  GXt_char1) ;
+            new pconcatapenomw(context ).execute( ref  A1435EVCFunNom1, ref  A1436EVCFunNom2, ref  A1437EVCFunApe1, ref  A1438EVCFunApe2, ref  GXt_char1) ;
             AssignAttri("", false, "A1435EVCFunNom1", A1435EVCFunNom1);
             AssignAttri("", false, "A1436EVCFunNom2", A1436EVCFunNom2);
             AssignAttri("", false, "A1437EVCFunApe1", A1437EVCFunApe1);

@@ -1,0 +1,1 @@
+CREATE TABLE IF NOT EXISTS [AreaCono] ([ArId] int NOT NULL, [ArDesc] nchar(25) NOT NULL, PRIMARY KEY ([ArId]))

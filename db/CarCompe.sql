@@ -1,0 +1,1 @@
+CREATE TABLE IF NOT EXISTS [CarCompe] ([CarId] smallint NOT NULL, [CoCaFecVig] datetime NOT NULL, [DCArId] smallint NOT NULL, [DCDepId] smallint NOT NULL, [CoCId] int NOT NULL, PRIMARY KEY ([CarId], [CoCaFecVig], [DCArId], [DCDepId], [CoCId]))

@@ -1,0 +1,1 @@
+CREATE TABLE IF NOT EXISTS [CoDiccio] ([CoCId] INTEGER NOT NULL PRIMARY KEY AUTOINCREMENT, [CoCNom] nchar(60) NOT NULL, [CoCDes] nvarchar(500) NOT NULL, [CoCActiva] bit NOT NULL, [CoCCompTip] smallint NOT NULL, [CoGId] smallint NOT NULL, [ConEId] smallint NULL, [CoEId] smallint NULL)

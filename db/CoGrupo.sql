@@ -1,0 +1,1 @@
+CREATE TABLE IF NOT EXISTS [CoGrupo] ([CoGId] smallint NOT NULL, [CoGNom] nchar(60) NOT NULL, PRIMARY KEY ([CoGId]))

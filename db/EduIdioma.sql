@@ -1,0 +1,1 @@
+CREATE TABLE IF NOT EXISTS [EduIdioma] ([EduIDIId] smallint NOT NULL, [EduIDIDesc] nchar(20) NOT NULL, PRIMARY KEY ([EduIDIId]))

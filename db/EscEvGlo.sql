@@ -1,0 +1,1 @@
+CREATE TABLE IF NOT EXISTS [EscEvGlo] ([EEGId] smallint NOT NULL, [EEGNom] nvarchar(40) NOT NULL, PRIMARY KEY ([EEGId]))

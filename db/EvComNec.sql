@@ -1,0 +1,1 @@
+CREATE TABLE IF NOT EXISTS [EvComNec] ([EvId] int NOT NULL, [EvOFunId] int NOT NULL, [EvOCarId] smallint NOT NULL, [EvRFunId] int NOT NULL, [EvCNId] int NOT NULL, PRIMARY KEY ([EvId], [EvOFunId], [EvOCarId], [EvRFunId], [EvCNId]))

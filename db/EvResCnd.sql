@@ -1,0 +1,1 @@
+CREATE TABLE IF NOT EXISTS [EvResCnd] ([EvId] int NOT NULL, [EvOFunId] int NOT NULL, [EvOCarId] smallint NOT NULL, [EvRFunId] int NOT NULL, [CoCId1] int NOT NULL, [EvRCId] smallint NOT NULL, PRIMARY KEY ([EvId], [EvOFunId], [EvOCarId], [EvRFunId], [CoCId1], [EvRCId]))

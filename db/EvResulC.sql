@@ -1,0 +1,1 @@
+CREATE TABLE IF NOT EXISTS [EvResulC] ([EvId] int NOT NULL, [EvOFunId] int NOT NULL, [EvOCarId] smallint NOT NULL, [EvRFunId] int NOT NULL, [CoCId] int NOT NULL, PRIMARY KEY ([EvId], [EvOFunId], [EvOCarId], [EvRFunId], [CoCId]))

@@ -1,0 +1,1 @@
+CREATE TABLE IF NOT EXISTS [EvResulO] ([EvId] int NOT NULL, [EvOFunId] int NOT NULL, [EvOCarId] smallint NOT NULL, [EvRFunId] int NOT NULL, [EvObId] smallint NOT NULL, PRIMARY KEY ([EvId], [EvOFunId], [EvOCarId], [EvRFunId], [EvObId]))

@@ -1,0 +1,1 @@
+CREATE TABLE IF NOT EXISTS [EvSegReu] ([EvId] int NOT NULL, [EvOFunId] int NOT NULL, [EvOCarId] smallint NOT NULL, [EvRFunId] int NOT NULL, [EvSeId] int NOT NULL, PRIMARY KEY ([EvId], [EvOFunId], [EvOCarId], [EvRFunId], [EvSeId]))

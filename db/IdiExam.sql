@@ -1,0 +1,1 @@
+CREATE TABLE IF NOT EXISTS [IdiExam] ([IDIEId] smallint NOT NULL, [IDIEDesc] nchar(50) NOT NULL, [IDIId] smallint NOT NULL, PRIMARY KEY ([IDIEId]))

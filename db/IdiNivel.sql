@@ -1,0 +1,1 @@
+CREATE TABLE IF NOT EXISTS [IdiNivel] ([IDINId] smallint NOT NULL, [IDINDesc] nchar(20) NOT NULL, PRIMARY KEY ([IDINId]))
