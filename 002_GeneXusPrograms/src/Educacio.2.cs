@@ -5,16 +5,9 @@ using System.Web.Security;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
-using GeneXus.DataAccess;
 using GeneXus.Procedure;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
-using GeneXus.Web.Controls;
 using GeneXus.Http;
-using GeneXus.Http.Client;
-using GeneXus.Http.Server;
-using GeneXus.Web;
 
 namespace GeneXus.Programs {
 	public partial class educacio : GXDataArea , System.Web.SessionState.IRequiresSessionState

@@ -11,9 +11,7 @@ using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.Http;
-using GeneXus.XML;
 using GeneXus.Encryption;
-using GeneXus.Http.Client;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
    public partial class educacio : GXDataArea, IRequiresSessionState

@@ -3,15 +3,11 @@ using System.Web;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Http;
-using GeneXus.Http.Server;
-using GeneXus.Http.Client;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Security;
 using GeneXus.WebControls;
-using GeneXus.XML;
 using GeneXus.Encryption;
 
 namespace GeneXus.Programs

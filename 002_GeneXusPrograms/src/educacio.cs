@@ -1,6 +1,5 @@
 namespace GeneXus.Programs {
     using GeneXus.Procedure;
-    using GeneXus.XML;
     using GeneXus.Utils;
     using GeneXus.Http;
     public partial class educacio : GXDataArea, System.Web.SessionState.IRequiresSessionState {

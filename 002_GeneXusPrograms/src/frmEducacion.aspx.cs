@@ -4,15 +4,11 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WC;
-using GeneXus.XML;
 namespace GeneXus.Programs
 {
    public partial class educacio : GXDataArea , System.Web.SessionState.IRequiresSessionState
@@ -284,7 +280,7 @@ namespace GeneXus.Programs
          gxhchits = 0;
          while ( (pr_default.getStatus(46) != 101) )
          {
-            gxhchits = (int)(gxhchits+1);
+            gxhchits = (short)(gxhchits+1);
             // A second matching row means the description is ambiguous. The loop leaves without
             // loading that row, so the id from the first row stays.
             if ( gxhchits > 1 )
@@ -328,7 +324,7 @@ namespace GeneXus.Programs
          gxhchits = 0;
          while ( (pr_default.getStatus(47) != 101) )
          {
-            gxhchits = (int)(gxhchits+1);
+            gxhchits = (short)(gxhchits+1);
             if ( gxhchits > 1 )
             {
                break;
@@ -365,7 +361,7 @@ namespace GeneXus.Programs
          gxhchits = 0;
          while ( (pr_default.getStatus(48) != 101) )
          {
-            gxhchits = (int)(gxhchits+1);
+            gxhchits = (short)(gxhchits+1);
             if ( gxhchits > 1 )
             {
                break;
@@ -402,7 +398,7 @@ namespace GeneXus.Programs
          gxhchits = 0;
          while ( (pr_default.getStatus(49) != 101) )
          {
-            gxhchits = (int)(gxhchits+1);
+            gxhchits = (short)(gxhchits+1);
             if ( gxhchits > 1 )
             {
                break;
@@ -438,7 +434,7 @@ namespace GeneXus.Programs
          gxhchits = 0;
          while ( (pr_default.getStatus(50) != 101) )
          {
-            gxhchits = (int)(gxhchits+1);
+            gxhchits = (short)(gxhchits+1);
             if ( gxhchits > 1 )
             {
                break;

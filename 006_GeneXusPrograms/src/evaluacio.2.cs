@@ -11,13 +11,12 @@ using GeneXus.Http;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Images;
 using GeneXus.Encryption;
 
 #nullable disable
 namespace GeneXus.Programs
 {
-   public class evaluacio : GXWebComponent, System.Web.SessionState.IRequiresSessionState
+   public partial class evaluacio : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
       protected void standaloneStartupServer( )
       {

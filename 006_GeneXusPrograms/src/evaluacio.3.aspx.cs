@@ -1,10 +1,9 @@
 using System;
 using System.Web.UI;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
-using GeneXus.Web;
 using GeneXus.Application;
+using GeneXus.Http;
 using GeneXus.Metadata;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

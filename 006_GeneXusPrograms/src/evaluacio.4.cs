@@ -5,17 +5,9 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
-using GeneXus.XML;
-using GeneXus.Configuration;
-using GeneXus.Security;
-using GeneXus.Web;
-using GeneXus.Mail;
 using GeneXus.Data;
-using GeneXus.Data.Types;
 using GeneXus.WebControls;
-using GeneXus.WebPanel;
 namespace GeneXus.Programs {
 	public partial class evaluacio : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState
 	{

@@ -1,12 +1,9 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Http;
 using GeneXus.Procedure;
-using GeneXus.XML;
 using System.Xml.Serialization;
-using GeneXus.Db;
 namespace GeneXus.Programs {
    public partial class evaluacio : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

@@ -9,16 +9,13 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Procedure;
-using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.Rest;
 
 namespace GeneXus.Programs
 {

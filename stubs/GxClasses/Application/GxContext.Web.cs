@@ -50,6 +50,9 @@ namespace GeneXus.Application
 		string GetBuildNumber(int buildNumber);
 		string GetMessage(string id, object[] args);
 		HttpAjaxContext httpAjaxContext { get; }
+		void DoAjaxRefresh();
+		string PathToRelativeUrl(string path);
+		string GetImageSrcSet(string url);
 	}
 
 	public partial class GxContext
@@ -164,6 +167,23 @@ namespace GeneXus.Application
 		public void PushCurrentUrl() { }
 
 		public bool WillRedirect() { return !string.IsNullOrEmpty(wjLoc); }
+
+		// An event asks for the page to be drawn again with its grids reloaded: a full page is
+		// drawn afresh after every event, so there is nothing more to do.
+		public void DoAjaxRefresh() { }
+
+		// A file of the application's folder as a URL relative to the site: the part under the
+		// folder, with "/" between names; a URL or a file outside the folder stays as it is.
+		public string PathToRelativeUrl(string path)
+		{
+			if (string.IsNullOrEmpty(path) || path.Contains("://")) return path ?? "";
+			string root = GetPhysicalPath().Replace('\\', '/').TrimEnd('/') + "/";
+			string file = path.Replace('\\', '/');
+			return file.StartsWith(root, StringComparison.OrdinalIgnoreCase) ? file.Substring(root.Length) : file;
+		}
+
+		// The image's other sizes for the browser to choose from: none.
+		public string GetImageSrcSet(string url) { return ""; }
 
 		// Sends the browser to the URL and writes nothing more to this response.
 		public void Redirect(string url)

@@ -87,6 +87,21 @@ namespace GeneXus.WebControls
 
 		public GXWebGrid(GeneXus.Application.IGxContext context) { this.context = context; }
 
+		// The rows a page shows; the page counts them itself as it adds them.
+		public int PageSize { get; set; }
+
+		// Properties that the client script would read (the grid's name, class, paging state):
+		// nothing is drawn from them.
+		public void AddObjectProperty(string name, object value) { }
+
+		// The grid writes its own row and cell tags (AddRow), so a page never writes them: it is
+		// never "wrapped", whatever the page asks for.
+		public void SetWrapped(int wrapped) { }
+		public int GetWrapped() { return 0; }
+
+		// Rows already drawn stay drawn: a full page is drawn afresh on each request.
+		public void ClearRows() { }
+
 		public void AddRow(GXWebRow row)
 		{
 			context.WriteHtmlText("<tr>");
@@ -112,11 +127,13 @@ namespace GeneXus.WebControls
 		internal readonly List<System.Action<GeneXus.Application.IGxContext>> Cells = new List<System.Action<GeneXus.Application.IGxContext>>();
 
 		public static GXWebRow GetNew(GeneXus.Application.IGxContext context) { return new GXWebRow(); }
+		public static GXWebRow GetNew(GeneXus.Application.IGxContext context, GXWebGrid grid) { return new GXWebRow(); }
 
 		// The properties as the page gives them: for an "edit" the internal name, the value, its
 		// formatted text, ..., the visibility (16), the enabled flag (17) and the length (25); for a
 		// "combobox" the control, the internal name, the value, ..., the visibility (9) and the
-		// enabled flag (10).
+		// enabled flag (10); for a "bitmap" the internal name, the image's URL, ..., the visibility
+		// (6) and the tooltip (9): an image, or an empty cell when there is no URL.
 		public void AddColumnProperties(string type, int count, bool isAjax, object[] props)
 		{
 			if (type == "edit")
@@ -130,6 +147,16 @@ namespace GeneXus.WebControls
 				var control = (GXCombobox)props[0];
 				string name = (string)props[1], value = System.Convert.ToString(props[2]);
 				Cells.Add(context => GxWebStd.gx_combobox_ctrl(context, control, name, value, "Attribute"));
+			}
+			else if (type == "bitmap")
+			{
+				string name = (string)props[0], url = System.Convert.ToString(props[1]), tooltip = System.Convert.ToString(props[9]);
+				bool visible = System.Convert.ToInt32(props[6]) != 0;
+				Cells.Add(context =>
+				{
+					if (visible && !string.IsNullOrEmpty(url))
+						context.WriteHtmlText("<img id=\"" + GxWebStd.Escape(name) + "\" src=\"" + GxWebStd.Escape(url) + "\" title=\"" + GxWebStd.Escape(tooltip) + "\">");
+				});
 			}
 		}
 	}

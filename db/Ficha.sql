@@ -1,0 +1,1 @@
+CREATE TABLE IF NOT EXISTS [Ficha] ([FunId] int NOT NULL, [FicCorrel] int NOT NULL, [FicFec] datetime NULL, [FicAnot] nvarchar(1024) NULL, [FicAdjunto] nchar(100) NULL, [FicNumero] decimal(7,2) NULL, [FicCorLiq] int NULL, [FicFecLeid] datetime NULL, [FicHorLeid] nchar(8) NULL, [FicPLiCorr] decimal(10,0) NULL, [FicCod] nchar(10) NULL, PRIMARY KEY ([FunId], [FicCorrel]))

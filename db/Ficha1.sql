@@ -1,0 +1,1 @@
+CREATE TABLE IF NOT EXISTS [Ficha1] ([FunId] int NOT NULL, [FicCorrel] int NOT NULL, [FicCorrAdj] int NOT NULL, [FicDocAdju] nvarchar(100) NULL, [FicDocSize] decimal(10,0) NULL, PRIMARY KEY ([FunId], [FicCorrel], [FicCorrAdj]))

@@ -1,0 +1,1 @@
+CREATE TABLE IF NOT EXISTS [ParLC] ([ParLCTab] nchar(20) NOT NULL, [ParLCNom] nchar(20) NOT NULL, [ParLCNro] smallint NOT NULL, [ParLCVal] nvarchar(256) NULL, PRIMARY KEY ([ParLCTab], [ParLCNom], [ParLCNro]))
