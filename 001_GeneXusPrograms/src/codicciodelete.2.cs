@@ -1,14 +1,12 @@
 using System;
-using GeneXus.Mime;
 using GeneXus.Application;
 using GeneXus.Procedure;
-using GeneXus.XML;
 using System.Xml.Serialization;
 using System.Data.SqlTypes;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
-using GeneXus.Http.Server;
+using GeneXus.Http;
 namespace GeneXus.Programs {
 	public partial class codicciodelete : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{

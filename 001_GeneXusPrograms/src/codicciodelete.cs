@@ -6,29 +6,16 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Encryption;
 using GeneXus.Http;
-using GeneXus.Http.Server;
-using GeneXus.Http.Client;
-using GeneXus.Http.GXNetCollections;
-using GeneXus.Images;
-using GeneXus.Localization;
 using GeneXus.Metadata;
-using GeneXus.Mime;
-using GeneXus.Printer;
 using GeneXus.Procedure;
-using GeneXus.Resources;
-using GeneXus.Security;
-using GeneXus.Services;
-using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.Application;
 using GeneXus.Programs;
-using Jayrock.Json;
 namespace GeneXus.Programs {
    public partial class codicciodelete : GXDataArea, IRequiresSessionState
    {

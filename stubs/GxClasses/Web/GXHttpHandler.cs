@@ -59,6 +59,13 @@ namespace GeneXus.Http
 			changedPostValues[name] = value ?? "";
 		}
 
+		// Removes a posted value for the rest of the request: later cgiGet calls of that name read
+		// "", as for a field that was not posted.
+		protected void DeletePostValue(string name)
+		{
+			changedPostValues[name] = "";
+		}
+
 		// The parameters of the query string: "a,b,c" by position, or "name=value&..." by name.
 		List<string[]> Parameters
 		{
