@@ -1,1 +1,1 @@
-CREATE TABLE IF NOT EXISTS [TipLiqui] ([TLId] nchar(1) NOT NULL, [TLDesc] nchar(20) NULL, PRIMARY KEY ([TLId]))
+CREATE TABLE IF NOT EXISTS [TipLiqui] ([TLId] nchar(1) NOT NULL, [TLDesc] nchar(20) NULL, [TLConId1] smallint NULL, [TLConId2] smallint NULL, [TLConId3] smallint NULL, [TLConId4] smallint NULL, PRIMARY KEY ([TLId]))

@@ -95,6 +95,7 @@ namespace Tests
 			Assert.Contains("Resultado de evaluación", b.Html);
 			Assert.Contains("Resultado de evaluación", Post(b));
 			Assert.NotNull(Row("Ev006 con resultados"));
+			PageHost.Rows("DELETE FROM EvResult WHERE EvId = " + id); // no other page's test meets it
 		}
 
 		[Fact]

@@ -123,7 +123,7 @@ namespace Tests
 		{
 			string repo = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
 			var rows = new List<Dictionary<string, object>>();
-			using (var db = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + Path.Combine(repo, "web", "data", database + ".db")))
+			using (var db = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + Path.Combine(repo, "web", "data", database + ".db") + ";Journal Mode=WAL;Default Timeout=30"))
 			{
 				db.Open();
 				var cmd = db.CreateCommand();

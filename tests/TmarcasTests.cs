@@ -17,15 +17,8 @@ namespace Tests
 			var b = new PageHost.Browser();
 			b.Get("tmarcas.aspx");
 			b.Post("EFIRST."); // the first read opens Default.db, which makes its tables
-			string db = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../web/data/Default.db"));
-			using (var c = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + db))
-			{
-				c.Open();
-				var cmd = c.CreateCommand();
-				cmd.CommandText = "INSERT OR IGNORE INTO [Funciona] ([FunApeNom], [FunNomApe], [FunId], [FunBanDest], [FunCtaDest], [FunCelular], [FunFecUltA], [FunSModCro], [FunPwAgBck]) "
-					+ "VALUES ('PEREZ ANA', 'ANA PEREZ', 52001, 0, '', '', '1753-01-01', 0, ''), ('GOMEZ LUIS', 'LUIS GOMEZ', 52002, 0, '', '', '1753-01-01', 0, '')";
-				cmd.ExecuteNonQuery();
-			}
+			PageHost.Rows("INSERT OR IGNORE INTO [Funciona] ([FunApeNom], [FunNomApe], [FunId], [FunBanDest], [FunCtaDest], [FunCelular], [FunFecUltA], [FunSModCro], [FunPwAgBck]) "
+				+ "VALUES ('PEREZ ANA', 'ANA PEREZ', 52001, 0, '', '', '1753-01-01', 0, ''), ('GOMEZ LUIS', 'LUIS GOMEZ', 52002, 0, '', '', '1753-01-01', 0, '')");
 			return true;
 		});
 

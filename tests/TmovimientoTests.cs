@@ -14,14 +14,14 @@ namespace Tests
 		{
 			Open("UPD").Post("EGET.", ("MOVID", "0"));
 			foreach (string sql in new[] {
-				"INSERT OR IGNORE INTO TipLiqui VALUES ('M', 'Mensual')",
+				"INSERT OR IGNORE INTO TipLiqui (TLId, TLDesc) VALUES ('M', 'Mensual')",
 				"INSERT OR IGNORE INTO Concept (ConId, ConDesc, ConClase, ConActivo, ConConcHL, ConRefAuxi, ConPideSub) VALUES (10, 'Sueldo', 'S', 1, '1', 2, 1)",
 				"INSERT OR IGNORE INTO Funciona (FunApeNom, FunNomApe, FunId, FunNom1, FunNom2, FunApe1, FunApe2, FunBanDest, FunCtaDest, FunCelular, FunFecUltA, FunSModCro, FunPwAgBck) VALUES ('', '', 7, 'ANA', 'MARIA', 'PEREZ', 'GOMEZ', 0, '', '', '2024-01-01', 0, '')",
 				"INSERT OR IGNORE INTO Funciona (FunApeNom, FunNomApe, FunId, FunNom1, FunApe1, FunBanDest, FunCtaDest, FunCelular, FunFecUltA, FunSModCro, FunPwAgBck) VALUES ('', '', 8, 'JUAN', 'RUIZ', 0, '', '', '2024-01-01', 0, '')",
-				"INSERT OR IGNORE INTO CargosFu VALUES (7, 1)",
-				"INSERT OR IGNORE INTO MovCC VALUES ('ADM', 'Administracion')",
-				"INSERT OR IGNORE INTO MovCar VALUES (3, 'Cajero')",
-				"INSERT OR IGNORE INTO MovRefAux VALUES ('R1', 'Referencia uno')" })
+				"INSERT OR IGNORE INTO CargosFu (FunId, FunAL) VALUES (7, 1)",
+				"INSERT OR IGNORE INTO MovCC (MovCCId, MovCCDesc) VALUES ('ADM', 'Administracion')",
+				"INSERT OR IGNORE INTO MovCar (MovCarId, MovCarDesc) VALUES (3, 'Cajero')",
+				"INSERT OR IGNORE INTO MovRefAux (MovRefAuxi, MovRefAuxD) VALUES ('R1', 'Referencia uno')" })
 				PageHost.Rows(sql);
 			return true;
 		});
@@ -88,15 +88,17 @@ namespace Tests
 		public void MovingGoesThroughTheRecordsInKeyOrder()
 		{
 			foreach (int id in new[] { 1, 9998, 9999 }) Insert(id, "1");
+			// Other parts keep movements too: the last two are those of the whole table.
+			string[] top = PageHost.Rows("SELECT MovId FROM Movimien ORDER BY MovId DESC LIMIT 2").Select(r => r["MovId"].ToString()).ToArray();
 			var b = Open("UPD");
 			b.Post("EFIRST.");
 			Assert.Equal("1", b.Field("MOVID"));
 			b.Post("ELAST.");
-			Assert.Equal("9999", b.Field("MOVID"));
+			Assert.Equal(top[0], b.Field("MOVID"));
 			b.Post("EPREVIOUS.");
-			Assert.Equal("9998", b.Field("MOVID"));
+			Assert.Equal(top[1], b.Field("MOVID"));
 			b.Post("ENEXT.");
-			Assert.Equal("9999", b.Field("MOVID"));
+			Assert.Equal(top[0], b.Field("MOVID"));
 			Assert.Contains("No hay registros para recorrer", b.Post("ENEXT."));
 		}
 

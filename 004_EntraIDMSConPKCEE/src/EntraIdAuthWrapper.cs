@@ -9,10 +9,6 @@ using System.Web;
 using System.Web.Configuration;
 using System.Web.Security;
 using System.Web.Script.Serialization;
-using Microsoft.Owin;
-using Microsoft.Owin.Security;
-using Microsoft.Owin.Security.Cookies;
-using Microsoft.Owin.Security.OpenIdConnect;
 using Newtonsoft.Json.Linq;
 using EntraIDMSConPKCEE;
 
@@ -34,12 +30,11 @@ namespace EntraIDMSConPKCEE
 
     private static void SetCookie(string name, string value, DateTime expires, bool secure)
     {
-        WriteLog($"Grabando cookie: {name}, Expira: {expires}, Secure: {secure}, SameSite: Lax");
+        WriteLog($"Grabando cookie: {name}, Expira: {expires}, Secure: {secure}");
         HttpContext.Current.Response.Cookies.Add(new HttpCookie(name, value)
         {
             HttpOnly = true,
             Secure = secure,
-            SameSite = SameSiteMode.Lax,   // realista; None solo si cambia de dominio sin TLS
             Path     = "/",
             Expires  = expires
         });
@@ -306,7 +301,6 @@ namespace EntraIDMSConPKCEE
                     Value = tokenValue,
                     HttpOnly = true,
                     Secure = isSecure,
-                    SameSite = SameSiteMode.Lax,
                     Path = "/",
                     Expires = endOfDay
                 };
@@ -322,7 +316,6 @@ namespace EntraIDMSConPKCEE
                         Value = encryptedEmail,
                         HttpOnly = true,
                         Secure = isSecure,
-                        SameSite = SameSiteMode.Lax,
                         Path = "/",
                         Expires = endOfDay.AddMonths(1)  // 1 mes de persistencia para el email
                     };

@@ -2,7 +2,6 @@ using System;
 using System.Drawing.Imaging;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using GeneXus.DataAccess;
 using GeneXus.Http;
 namespace GeneXus.Programs
 {

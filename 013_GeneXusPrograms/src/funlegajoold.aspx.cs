@@ -9,16 +9,12 @@ using System.Web.UI.WebControls.WebParts;
 using System.Xml.XPath;
 
 using System.Resources;
-using GeneXus.Storage;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Data;
 using GeneXus.Utils;
-using GeneXus.Base;
-using GeneXus.Security;
 using GeneXus.WebControls;
 using GeneXus.Encryption;
-using GxEncryptionKey = GeneXus.Encryption.GxEncryptionKey;
 
 namespace GeneXus.Programs {
    public partial class funlegajoold : GXDataArea , System.Web.SessionState.IRequiresSessionState

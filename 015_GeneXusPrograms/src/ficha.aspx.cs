@@ -7,7 +7,6 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.WebControls;
 using GeneXus.Http;
-using GeneXus.Diagnostics;
 using GeneXus.Procedure;
 
 namespace GeneXus.Programs {

@@ -2,15 +2,12 @@ using System;
 using System.Drawing.Printing;
 using GeneXus.Data;
 using GeneXus.Procedure;
-using GeneXus.XML;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Http;
 using System.Data.SqlClient;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Reorganization;
 using System.Web;
 using System.Web.SessionState;
 namespace GeneXus.Programs {

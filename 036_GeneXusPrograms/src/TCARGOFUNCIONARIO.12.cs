@@ -1,6 +1,5 @@
 using GeneXus.Data;
 using GeneXus.Procedure;
-using GeneXus.XML;
 using System.Security.Principal;
 using GeneXus.Utils;
 using System.Xml.Serialization;

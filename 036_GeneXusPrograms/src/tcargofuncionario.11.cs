@@ -9,15 +9,10 @@ using System.Web.SessionState;
 using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Http.Server;
-using GeneXus.Http.Client;
 using GeneXus;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using GeneXus.Procedure;
-using GeneXus.XML;
 using GeneXus.WebControls;
-using System.Web.Services.Protocols;
-using Artech.Security;
 
 namespace GeneXus.Programs
 {

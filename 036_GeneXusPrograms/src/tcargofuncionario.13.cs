@@ -5,10 +5,7 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
-using GeneXus.XML;
 using GeneXus.Programs;
 
 namespace GeneXus.Programs

@@ -7,16 +7,9 @@ using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Utils;
-using GeneXus.Reorg;
 using GeneXus.Procedure;
-using GeneXus.XML;
-using GeneXus.Cryptography;
-using GeneXus.Search;
 using GeneXus.WebControls;
 using GeneXus.Http.Server;
-using GeneXus.Storage;
-using GxClasses.Web;
-using GxClasses.Services;
 
 namespace GeneXus.Programs
 {

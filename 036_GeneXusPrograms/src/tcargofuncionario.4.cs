@@ -1,15 +1,10 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
-using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.WebControls;
 using GeneXus.Http;
-using GeneXus.Db;
 using GeneXus.Data.NTier.ADO;
 using System;
 namespace GeneXus.Programs {

@@ -3,7 +3,6 @@ using System.Drawing.Printing;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http;

@@ -1,11 +1,9 @@
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.XML;
 using System.Xml.Serialization;
 namespace GeneXus.Programs {
    public partial class tcargofuncionario : GXDataArea , System.Web.SessionState.IRequiresSessionState

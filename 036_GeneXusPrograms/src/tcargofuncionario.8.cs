@@ -1,6 +1,5 @@
 namespace GeneXus.Programs {
    using System;
-   using GeneXus.Mime;
    using GeneXus.Http;
    using System.Web.SessionState;
    using GeneXus.Data;
@@ -9,11 +8,9 @@ namespace GeneXus.Programs {
    using GeneXus.Http.Server;
    using GeneXus.Utils;
    using GeneXus.Procedure;
-   using GeneXus.XML;
    using System.Xml.Serialization;
    using GeneXus.Encryption;
    using GeneXus.WebControls;
-   using Model;
    using GeneXus.Data.ADO;
    using System.Web.UI;
    public partial class tcargofuncionario : GXDataArea , System.Web.SessionState.IRequiresSessionState

@@ -6,14 +6,10 @@ using System.Web.SessionState;
 using System.Data.SqlClient;
 using System.Data.Common;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Security;
 using GeneXus.Http;
-using GxClasses.Web;
 namespace GeneXus.Programs {
    public partial class tcargofuncionario : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {

@@ -1,15 +1,12 @@
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Encryption;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Webpanels;
 using GeneXus.Http;
 using GeneXus.WebControls;
-using GxClasses.Help;
 using System;
 using System.Xml.Serialization;
 namespace GeneXus.Programs

@@ -1,13 +1,10 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using System.Web.SessionState;

@@ -4,22 +4,16 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.XML;
 using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Metadata;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Data.NTier;
 using System.Data.SqlClient;
-using GeneXus.Mail;
-using GeneXus.Mail.Model;
 using GeneXus.WebControls;
-using GeneXus.Http.Client;
 using System.Xml.Serialization;
 
 namespace GeneXus.Programs {

@@ -29,7 +29,9 @@ namespace GeneXus.Http
 			if (context is GxContext gxContext) gxContext.HttpContext = httpContext;
 			httpContext.Response.ContentType = "text/html";
 			httpContext.Response.Charset = "utf-8";
-			webExecute();
+			// The request's connections end with it, even where the page stopped on an error (work
+			// not committed is undone), so no lock outlives the request.
+			try { webExecute(); } finally { context.CloseConnections(); }
 		}
 
 		public virtual void webExecute() { }

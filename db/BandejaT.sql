@@ -1,0 +1,1 @@
+CREATE TABLE IF NOT EXISTS [BandejaT] ([GrupoCod] smallint NOT NULL, [SbGrupoCod] int NOT NULL, [CapCod] smallint NOT NULL, [BandejaCod] smallint NOT NULL, [BandejaDsc] nchar(30) NOT NULL, PRIMARY KEY ([GrupoCod], [SbGrupoCod], [CapCod], [BandejaCod]))

@@ -1,0 +1,1 @@
+CREATE TABLE IF NOT EXISTS [Capitulo] ([GrupoCod] smallint NOT NULL, [SbGrupoCod] int NOT NULL, [CapCod] smallint NOT NULL, [CapDesc] nchar(30) NOT NULL, PRIMARY KEY ([GrupoCod], [SbGrupoCod], [CapCod]))

@@ -1,0 +1,1 @@
+CREATE TABLE IF NOT EXISTS [Deduc10] ([FunId] int NOT NULL, [D10Id] int NOT NULL, [D10FecPres] datetime NULL, [D10CodDedu] smallint NULL, [D10CatDedu] smallint NULL, [D10Monto] decimal(14,2) NULL, [D10FecDesd] int NULL, [D10FecHast] int NULL, [D10CauBaja] smallint NULL, [D10CorLiq] int NULL, [D10FecCre] datetime NULL, [D10FecDis] datetime NULL, PRIMARY KEY ([FunId], [D10Id]))

@@ -1,0 +1,1 @@
+CREATE TABLE IF NOT EXISTS [Deduc8] ([FunId] int NOT NULL, [D8Id] int NOT NULL, [D8FecPres] datetime NULL, [D8DocumPai] int NULL, [D8DocumTip] nchar(2) NULL, [D8DocumNro] nchar(16) NULL, [D8FecDesde] int NULL, [D8CauBaja] smallint NULL, [D8CorLiq] int NULL, PRIMARY KEY ([FunId], [D8Id]))

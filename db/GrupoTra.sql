@@ -1,0 +1,1 @@
+CREATE TABLE IF NOT EXISTS [GrupoTra] ([GrupoCod] smallint NOT NULL, [GrupoDsc] nchar(30) NOT NULL, PRIMARY KEY ([GrupoCod]))

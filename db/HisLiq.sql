@@ -1,0 +1,1 @@
+CREATE TABLE IF NOT EXISTS [HisLiq] ([HLCorLiq] int NOT NULL, [HLTLId] nchar(1) NOT NULL, [HLFch] datetime NOT NULL, PRIMARY KEY ([HLCorLiq]))

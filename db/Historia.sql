@@ -1,0 +1,1 @@
+CREATE TABLE IF NOT EXISTS [Historia] ([FunId] int NOT NULL, [HPLFch] datetime NOT NULL, [HCorLiq] int NOT NULL, [HCorLin] smallint NOT NULL, [ConId] smallint NULL, PRIMARY KEY ([FunId], [HPLFch], [HCorLiq], [HCorLin]))

@@ -1,0 +1,1 @@
+CREATE TABLE IF NOT EXISTS [Personas] ([DocumPai] int NOT NULL, [DocumTip] nchar(2) NOT NULL, [DocumNro] nchar(16) NOT NULL, [Nom1] nchar(30) NULL, [Nom2] nchar(30) NULL, [Ape1] nchar(30) NULL, [Ape2] nchar(30) NULL, [Sexo] smallint NULL, [Nacional] smallint NULL, [Nacim] datetime NULL, PRIMARY KEY ([DocumPai], [DocumTip], [DocumNro]))

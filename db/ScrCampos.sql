@@ -1,0 +1,1 @@
+CREATE TABLE IF NOT EXISTS [ScrCampos] ([ScrCamId] nchar(20) NOT NULL, [ScrCamEnte] smallint NULL, [ScrCamDeci] smallint NULL, [ScrCamCont] nchar(1) NULL, [ScrCamTipo] nchar(1) NULL, PRIMARY KEY ([ScrCamId]))
