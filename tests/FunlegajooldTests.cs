@@ -22,7 +22,7 @@ namespace Tests
 		{
 			new PageHost.Browser().Get("funlegajoold.aspx"); // the first read opens Default.db, which makes its tables
 			string db = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../web/data/Default.db"));
-			using (var c = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + db))
+			using (var c = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + db + ";Journal Mode=WAL;Default Timeout=30"))
 			{
 				c.Open();
 				var cmd = c.CreateCommand();

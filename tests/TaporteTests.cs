@@ -113,7 +113,7 @@ namespace Tests
 		[Fact]
 		public void UnknownConceptsAndReferencedContributionsAreRefusedAndChangeNothing()
 		{
-			Assert.Contains("No existe 'Concepto'.", Insert(76, "t017 malo", (1701, "1", 71), (9999, "1", 71)));
+			Assert.Contains("No existe 'Concepto'.", Insert(76, "t017 malo", (1701, "1", 71), (1799, "1", 71)));
 			Assert.Null(Desc(76));
 			Assert.Empty(Lines(76));
 			Insert(77, "t017 usado", (1701, "1", 71));

@@ -19,16 +19,9 @@ namespace Tests
 			var b = new PageHost.Browser();
 			b.Get("tficha.aspx");
 			b.Post("EFIRST."); // the first read opens Default.db, which makes its tables
-			string db = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../web/data/Default.db"));
-			using (var c = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + db))
-			{
-				c.Open();
-				var cmd = c.CreateCommand();
-				cmd.CommandText = "INSERT OR IGNORE INTO [Funciona] ([FunApeNom], [FunNomApe], [FunId], [FunBanDest], [FunCtaDest], [FunCelular], [FunFecUltA], [FunSModCro], [FunPwAgBck]) "
-					+ "VALUES ('PEREZ ANA', 'ANA PEREZ', 15001, 0, '', '', '1753-01-01', 0, ''), ('GOMEZ LUIS', 'LUIS GOMEZ', 15002, 0, '', '', '1753-01-01', 0, ''), ('SOSA EVA', 'EVA SOSA', 15003, 0, '', '', '1753-01-01', 0, ''); "
-					+ "INSERT OR IGNORE INTO [FicCod] ([FicCod], [FicDesc]) VALUES ('F15A', 'Amonestación'), ('F15B', 'Felicitación')";
-				cmd.ExecuteNonQuery();
-			}
+			PageHost.Rows("INSERT OR IGNORE INTO [Funciona] ([FunApeNom], [FunNomApe], [FunId], [FunBanDest], [FunCtaDest], [FunCelular], [FunFecUltA], [FunSModCro], [FunPwAgBck]) "
+				+ "VALUES ('PEREZ ANA', 'ANA PEREZ', 15001, 0, '', '', '1753-01-01', 0, ''), ('GOMEZ LUIS', 'LUIS GOMEZ', 15002, 0, '', '', '1753-01-01', 0, ''), ('SOSA EVA', 'EVA SOSA', 15003, 0, '', '', '1753-01-01', 0, ''); "
+				+ "INSERT OR IGNORE INTO [FicCod] ([FicCod], [FicDesc]) VALUES ('F15A', 'Amonestación'), ('F15B', 'Felicitación')");
 			return true;
 		});
 

@@ -2,14 +2,10 @@ using System;
 using System.Data.SqlTypes;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Config;
-using GeneXus.Errors;
 using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Utils;
-using GeneXus.Reorg;
 using GeneXus.Procedure;
-using GeneXus.Search;
 using GeneXus.WebControls;
 using System.Web;
 using System.Web.UI;
@@ -17,8 +13,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using System.Web.SessionState;
 using System.Web.Security;
-using System.Web.Services;
-using Artech.Security;
 namespace GeneXus.Programs
 {
 	public partial class tconcep2 : GXDataArea, System.Web.SessionState.IRequiresSessionState

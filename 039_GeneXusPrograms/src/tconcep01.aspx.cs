@@ -12,12 +12,9 @@ using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Procedure;
-using GeneXus.Http.Client;
 using GeneXus.Data.NTier;
 using GeneXus.WebControls;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Security;
-using GxWebStandard;
 namespace GeneXus.Programs
 {
 	public partial class tconcep1 : GXDataArea ,System.Web.SessionState.IRequiresSessionState

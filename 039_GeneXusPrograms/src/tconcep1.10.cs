@@ -1,16 +1,12 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
-using GeneXus.Cache;
 using System;
 using System.Xml.Serialization;
 using GeneXus.Data;
 using GeneXus.Procedure;
-using GxClasses.Web;
 using System.Security;
 using GeneXus.Http;
 using GeneXus.Http.Server;
-using System.Web.Services.Protocols;
 using GeneXus.Data.NTier;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {

@@ -9,8 +9,6 @@ using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.Web.Security;
-using GeneXus.Web;
 
 namespace GeneXus.Programs {
    public partial class tconcep1 : GXDataArea, IRequiresSessionState

@@ -5,16 +5,11 @@ using System.Web;
 using System.Web.SessionState;
 using System.Web.Security;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Search;
-using GeneXus.Storage;
 using GeneXus.WebControls;
-using GeneXus.XML;
 using strUtil = GeneXus.Utils.StringUtil;
 using GeneXus.Programs;
 

@@ -5,22 +5,15 @@ using System.Web.UI.WebControls;
 using System.Web.SessionState;
 using System.Web.Security;
 using System.Security.Principal;
-using GeneXus.Configuration;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Http.Client;
-using GeneXus.ResourceManager;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.WebControls;
-using GeneXus.XML;
-using GeneXus.Services;
-using GeneXus.Security;
 using System.Web;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
-using GeneXus.Db;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
    public partial class tconcep1 : GXDataArea, IRequiresSessionState

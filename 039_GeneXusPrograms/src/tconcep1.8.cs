@@ -9,7 +9,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {
-	public class tconcep1 : GXDataArea, System.Web.SessionState.IRequiresSessionState
+	public partial class tconcep1 : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
 		public void Valid_Conid( )
 		{

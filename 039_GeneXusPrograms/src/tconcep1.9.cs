@@ -1,7 +1,6 @@
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Configuration;
 using GeneXus.Http;
 using System;
 using System.Web.SessionState;

@@ -10,12 +10,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using GeneXus.Http;
-using GeneXus.Db;
-using GeneXus.Web.Security;
-using GeneXus.Configuration;
 using GeneXus.WebControls;
-using GeneXus.XML;
-using GeneXus.Services;
 
 namespace GeneXus.Programs
 {

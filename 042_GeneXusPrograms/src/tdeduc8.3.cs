@@ -9,13 +9,9 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Http.Server;
-using GeneXus.Http.Client;
 using GeneXus.Procedure;
-using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Encryption;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using GeneXus.Programs;
 namespace GeneXus.Programs
 {

@@ -6,16 +6,12 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Xml.Serialization;
 using System.Data.SqlClient;
-using System.Web.Services;
-using GeneXus.XML;
 using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.WebControls;
-using GeneXus.Http.Client;
-using GeneXus.WebSocketClient;
 using GeneXus.Application;
 using GeneXus.Programs;
 namespace GeneXus.Programs {

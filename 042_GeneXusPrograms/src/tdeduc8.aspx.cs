@@ -2,12 +2,10 @@ using System;
 using System.Web;
 using System.Web.SessionState;
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Utils;
 using System.Xml.Serialization;
-using GeneXus.Storage;
 namespace GeneXus.Programs { 
    public partial class tdeduc8 : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {

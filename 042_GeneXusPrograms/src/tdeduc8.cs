@@ -7,17 +7,13 @@ using System;
 using System.Drawing.Printing;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 using GeneXus.WebControls;
 
 namespace GeneXus.Programs {

@@ -4,7 +4,6 @@ using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Data;
 using GeneXus.Procedure;
-using GeneXus.XML;
 using GeneXus.WebControls;
 using System.Xml.Serialization;
 using System.Web.UI;

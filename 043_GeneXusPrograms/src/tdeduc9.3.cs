@@ -10,7 +10,6 @@ using GeneXus.Http;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Reorg;
 using GeneXus.Programs;
 namespace GeneXus.Programs
 {

@@ -2,22 +2,16 @@ using System;
 using System.Web;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Security;
-using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.XML;
 using GeneXus.Encryption;
 namespace GeneXus.Programs
 {

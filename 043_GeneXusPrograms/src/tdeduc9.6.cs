@@ -7,18 +7,12 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
-using GeneXus.Web;
 using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.Http.Server;
-using GeneXus.Http.Client;
-using GeneXus.Webx;
 namespace GeneXus.Programs
 {
    public partial class tdeduc9 : GXDataArea, System.Web.SessionState.IRequiresSessionState

@@ -6,8 +6,6 @@ using GeneXus.Utils;
 using System;
 using System.Web;
 using GeneXus.Procedure;
-using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Http;
 using System.Xml.Serialization;
 using GeneXus.Data.NTier.ADO;

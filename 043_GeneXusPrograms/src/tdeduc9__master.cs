@@ -1,16 +1,11 @@
 using System;
 using System.Web;
-using System.Web.Services;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Messaging;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 namespace GeneXus.Programs
 {
    public class tdeduc9__master : DataStoreHelperBase, IDataStoreHelper

@@ -51,6 +51,8 @@ namespace GeneXus.Application
 		string GetMessage(string id, object[] args);
 		HttpAjaxContext httpAjaxContext { get; }
 		void DoAjaxRefresh();
+		void DoAjaxRefreshCmp(string prefix);
+		void DoAjaxLoad(int gridId, GeneXus.WebControls.GXWebRow row);
 		string PathToRelativeUrl(string path);
 		string GetImageSrcSet(string url);
 	}
@@ -171,6 +173,13 @@ namespace GeneXus.Application
 		// An event asks for the page to be drawn again with its grids reloaded: a full page is
 		// drawn afresh after every event, so there is nothing more to do.
 		public void DoAjaxRefresh() { }
+
+		// The same for one web component of the page (named by its prefix).
+		public void DoAjaxRefreshCmp(string prefix) { }
+
+		// A grid row sent alone to the client script in full-ajax mode, which a full page never
+		// is: the page draws the row where it adds it.
+		public void DoAjaxLoad(int gridId, GeneXus.WebControls.GXWebRow row) { }
 
 		// A file of the application's folder as a URL relative to the site: the part under the
 		// folder, with "/" between names; a URL or a file outside the folder stays as it is.

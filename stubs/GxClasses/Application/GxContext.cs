@@ -16,6 +16,7 @@ namespace GeneXus.Application
 		FileIO FileIOInstance { get; }
 		IGxSession GetSession();
 		void SetDefaultTheme(string theme);
+		void SetDefaultTheme(string theme, bool isDefault);
 		string GetTheme();
 		void SetSubmitInitialConfig(IGxContext context);
 		string GetPhysicalPath();
@@ -48,6 +49,7 @@ namespace GeneXus.Application
 		}
 
 		public void SetDefaultTheme(string theme) { this.theme = theme; }
+		public void SetDefaultTheme(string theme, bool isDefault) { this.theme = theme; }
 		public string GetTheme() { return theme; }
 
 		// A submitted copy runs apart from its caller, with the caller's session and settings.

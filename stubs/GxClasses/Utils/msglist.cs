@@ -16,6 +16,7 @@ namespace GeneXus.Utils
 		public IList<Item> Items { get { return items; } }
 
 		public void addItem(string text) { addItem(text, "", 0, ""); }
+		public void addItem(string text, int type) { addItem(text, "", type, ""); }
 		public void addItem(string text, int type, string att) { addItem(text, "", type, att); }
 		public void addItem(string text, int type, string att, bool isWarning) { addItem(text, "", type, att); }
 		public void addItem(string text, string id, int type, string att, bool isWarning) { addItem(text, id, type, att); }

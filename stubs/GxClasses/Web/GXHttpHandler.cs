@@ -35,6 +35,9 @@ namespace GeneXus.Http
 		}
 
 		public virtual void webExecute() { }
+
+		// No debug information is kept for a page: null, as for a page that gives none.
+		public virtual System.IO.TextReader GetDebugInfo() { return null; }
 		protected virtual void createObjects() { }
 
 		GxContext WebContext { get { return context as GxContext; } }
@@ -202,6 +205,12 @@ namespace GeneXus.Http
 			return WebHash.Compute(value, Decrypt64(context.GetCookie("GX_SESSION_ID"), Crypto.GetServerKey()));
 		}
 
+		// The same for a date, signed as its text in format 0 ("05/03/2024", "" for the empty date).
+		protected string GetSecureSignedToken(string prefix, DateTime value, IGxContext context)
+		{
+			return GetSecureSignedToken(prefix, context.localUtil.DToC(value, 0, "/"), context);
+		}
+
 		protected string UrlEncode(string value) { return HttpUtility.UrlEncode(value ?? ""); }
 
 		// Encrypt64 in a form that travels in a URL unchanged (Base64 with "-" and "_", no "=").
@@ -244,6 +253,9 @@ namespace GeneXus.Http
 		// Single-page requests are not served.
 		protected void ValidateSpaRequest() { }
 
+		// Run by a page's constructor once its form is made; the stand-in has nothing to set up then.
+		protected void afterInitialise() { }
+
 		public virtual void initialize_properties() { }
 		public virtual void InitializeDynEvents() { }
 		public virtual short ExecuteStartEvent() { return 0; }
@@ -279,6 +291,8 @@ namespace GeneXus.Http
 		public virtual void componentdraw() { }
 		public virtual void componentjscripts() { }
 		public virtual void componentthemes() { }
+		// The page that holds the component asks it to load its grids again and draw them.
+		public virtual void Refresh() { }
 		public virtual string getstring(string control) { return ""; }
 		public virtual string GetPgmname() { return ""; }
 		public virtual string GetPgmdesc() { return ""; }

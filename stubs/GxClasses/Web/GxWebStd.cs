@@ -150,6 +150,26 @@ namespace GeneXus.Utils
 			context.WriteHtmlText("</select>");
 		}
 
+		// One radio button for each of the control's items; the one equal to the value (blanks at the
+		// right ignored) is checked.
+		public static void gx_radio_ctrl(IGxContext context, GXRadio control, string internalName, string value, string cls)
+		{
+			if (control.Enabled == 0 || control.Visible == 0) DisabledValue(context, internalName, value);
+			if (control.Visible == 0) return;
+			context.WriteHtmlText("<span id=\"" + Attr(internalName) + "\"");
+			ClassAttribute(context, cls);
+			context.WriteHtmlText(">");
+			for (int i = 1; i <= control.ItemCount; i++)
+			{
+				string itemValue = control.getItemValue(i);
+				bool selected = StringUtil.StrCmp(StringUtil.RTrim(itemValue), StringUtil.RTrim(value)) == 0;
+				string id = internalName + "_" + i;
+				context.WriteHtmlText("<input type=\"radio\" name=\"" + Attr(internalName) + "\" id=\"" + Attr(id) + "\" value=\"" + Attr(itemValue) + "\"" + (selected ? " checked" : "") + (control.Enabled == 0 ? " disabled>" : ">"));
+				context.WriteHtmlText("<label for=\"" + Attr(id) + "\">" + Text(control.getItemText(i)) + "</label>");
+			}
+			context.WriteHtmlText("</span>");
+		}
+
 		// A button that posts the form with the event's name in "_EventName" (for example
 		// "EENTER."); with no event it is a plain button that posts nothing.
 		public static void gx_button_ctrl(IGxContext context, string internalName, string caption, string eventName, int enabled, int visible, string cls)

@@ -1,5 +1,5 @@
 // Stand-in for the runtime that the GeneXus.* namespaces name: the page controls that hold lists
-// of values (combo box) and yes/no values (check box). GxWebStd draws them.
+// of values (combo box, radio buttons) and yes/no values (check box). GxWebStd draws them.
 using System.Collections.Generic;
 using System.Text;
 using GeneXus.Utils;
@@ -69,6 +69,11 @@ namespace GeneXus.WebControls
 		}
 	}
 
+	// A group of radio buttons: a list of values like the combo box's, one button for each item.
+	public class GXRadio : GXCombobox
+	{
+	}
+
 	public class GXCheckbox : GXWebControl
 	{
 		public string Name { get; set; } = "";
@@ -132,8 +137,9 @@ namespace GeneXus.WebControls
 		// The properties as the page gives them: for an "edit" the internal name, the value, its
 		// formatted text, ..., the visibility (16), the enabled flag (17) and the length (25); for a
 		// "combobox" the control, the internal name, the value, ..., the visibility (9) and the
-		// enabled flag (10); for a "bitmap" the internal name, the image's URL, ..., the visibility
-		// (6) and the tooltip (9): an image, or an empty cell when there is no URL.
+		// enabled flag (10); for a "radio" the control, the internal name and the value; for a
+		// "bitmap" the internal name, the image's URL, ..., the visibility (6) and the tooltip (9):
+		// an image, or an empty cell when there is no URL.
 		public void AddColumnProperties(string type, int count, bool isAjax, object[] props)
 		{
 			if (type == "edit")
@@ -147,6 +153,12 @@ namespace GeneXus.WebControls
 				var control = (GXCombobox)props[0];
 				string name = (string)props[1], value = System.Convert.ToString(props[2]);
 				Cells.Add(context => GxWebStd.gx_combobox_ctrl(context, control, name, value, "Attribute"));
+			}
+			else if (type == "radio")
+			{
+				var control = (GXRadio)props[0];
+				string name = (string)props[1], value = System.Convert.ToString(props[2]);
+				Cells.Add(context => GxWebStd.gx_radio_ctrl(context, control, name, value, "Attribute"));
 			}
 			else if (type == "bitmap")
 			{

@@ -5,7 +5,6 @@ using System.Web.UI.HtmlControls;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
-using GeneXus.Resources;
 namespace GeneXus.Programs {
 public class tconfiguracion__tellavio_master : GeneXus.Data.NTier.DataStoreHelperBase, IDataStoreHelper
 {

@@ -8,11 +8,8 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.Web.SessionState;
-using GeneXus.Configuration;
 using GeneXus.Http;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 namespace GeneXus.Programs {
    public partial class tconfiguracion : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

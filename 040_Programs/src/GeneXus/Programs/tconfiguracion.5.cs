@@ -1,20 +1,13 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Messages;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Search;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.WebControls;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using System;
 using System.Data.SqlTypes;
@@ -23,8 +16,6 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.SessionState;
 using System.Xml.Serialization;
-using System.Web.Services.Protocols;
-using System.Web.Services;
 using System.Web;
 namespace GeneXus.Programs {
    public partial class tconfiguracion : GXDataArea, IRequiresSessionState

@@ -1,0 +1,1 @@
+CREATE TABLE IF NOT EXISTS [FunCC] ([FunCCId] nchar(20) NOT NULL, [FunCCDesc] nchar(30) NULL, PRIMARY KEY ([FunCCId]))

@@ -1,0 +1,1 @@
+CREATE TABLE IF NOT EXISTS [HisLiqFu] ([HLFCorLiq] int NOT NULL, [FunId] int NOT NULL, PRIMARY KEY ([HLFCorLiq], [FunId]))

@@ -1,0 +1,1 @@
+CREATE TABLE IF NOT EXISTS [Mensaje] ([MenId] bigint NOT NULL, [FunId] int NULL, PRIMARY KEY ([MenId]))

@@ -1,0 +1,1 @@
+CREATE TABLE IF NOT EXISTS [Parametr] ([ParTabla] nchar(20) NOT NULL, [ParParamet] nchar(20) NOT NULL, [ParIndice] smallint NOT NULL, [ParValorCa] nvarchar(256) NULL, PRIMARY KEY ([ParTabla], [ParParamet], [ParIndice]))
