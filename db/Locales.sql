@@ -1,1 +1,1 @@
-CREATE TABLE IF NOT EXISTS [Locales] ([LocId] smallint NOT NULL, [LocDesc] nchar(30) NULL, PRIMARY KEY ([LocId]))
+CREATE TABLE IF NOT EXISTS [Locales] ([LocId] smallint NOT NULL, [LocDesc] nchar(30) NULL, [LocTelefon] nchar(20) NULL, [LocFax] nchar(20) NULL, [LocPlaTrab] decimal(15,0) NULL, [LocNroKm] int NULL, [LocDeparta] smallint NULL, [LocLocalid] smallint NULL, [LocCPostal] int NULL, [LocFchInic] datetime NULL, [LocFchCier] datetime NULL, [LocObserva] nchar(100) NULL, [GruCod] smallint NULL, [SubgruCod] int NULL, PRIMARY KEY ([LocId]))

@@ -1,14 +1,10 @@
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.Http;
-using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Services;
 
 namespace GeneXus.Programs
 {
@@ -461,10 +457,10 @@ namespace GeneXus.Programs
 		protected void GX1ASACONCONCDES0Q26( short A291ConConcCB )
 		{
 			GXt_char1 = A292ConConcDes;
-			// The description comes back through an out parameter, so whatever GXt_char1 held
+			// The description comes back through a ref parameter, so whatever GXt_char1 held
 			// before the call is replaced. The empty string and the 0 are passed unchanged on
 			// every call; only the code varies.
-			new pverdesctxt(context ).execute(  "CB_CodPartidas.txt", "", 0, A291ConConcCB, out  GXt_char1) ;
+			new pverdesctxt(context ).execute(  "CB_CodPartidas.txt", "", 0, A291ConConcCB, ref  GXt_char1) ;
 			// The attribute is copied from the temporary only after execute returns. This means
 			// A292ConConcDes is never set from a half-finished call.
 			A292ConConcDes = GXt_char1;

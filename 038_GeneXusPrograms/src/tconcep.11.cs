@@ -1,18 +1,11 @@
 using System;
 using System.Web.UI.WebControls;
-using GeneXus.DataAccess;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.Procedure;
-using GeneXus.XML;
-using GeneXus.Search;
 using System.Xml.Serialization;
 using GeneXus.Encryption;
-using GeneXus.Http.Client;
-using GeneXus.Reorg;
-using GeneXus.Resources;
-using GeneXus.Storage;
 using System.Web.SessionState;
 
 namespace GeneXus.Programs {

@@ -5,23 +5,13 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web.ManagedFilters;
-using GeneXus.Web.ManagedFilters.Controls;
-using GeneXus.Web.Security;
-using GeneXus.Web.ServicesSecurity;
 using System.Web;
 using System.Web.SessionState;
 using GeneXus.Http;
 using GeneXus.Procedure;
-using GeneXus.XML;
 using GeneXus.Encryption;
-using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Management;
 using GeneXus.WebControls;
-using GeneWeb;
-using GeneXus.Authentication;
-using GeneXus.ManagedFilters;
 
 namespace GeneXus.Programs
 {
@@ -189,39 +179,6 @@ namespace GeneXus.Programs
       return "Warn";
     }
 
-    private short A291ConConcCB ;
-    private short A19AporId ;
-    private short A274BasIdTope ;
-    private short A279BasIdBPC ;
-    private short A1337BasIdAFAP ;
-    private short AnyError ;
-    private string A286ConFicCod ;
-    private string A1336ConCCId ;
-    private string GX_FocusControl ;
-    private string edtBasIdTope_Internalname ;
-    private string edtBasIdBPC_Internalname ;
-    private string edtBasIdAFAP_Internalname ;
-    private string edtAporId_Internalname ;
-    private string A20AporDesc ;
-    private string edtConCCId_Internalname ;
-    private string A292ConConcDes ;
-    private string edtConFicCod_Internalname ;
-    private string A287ConFicDes ;
-    private string GXt_char1 ;
-    private bool n291ConConcCB ;
-    private bool n19AporId ;
-    private bool n274BasIdTope ;
-    private bool n279BasIdBPC ;
-    private bool n286ConFicCod ;
-    private bool n1336ConCCId ;
-    private bool n1337BasIdAFAP ;
-    private bool n20AporDesc ;
-    private bool n287ConFicDes ;
-    private IDataStoreProvider pr_default ;
-    private string[] T000Q23_A20AporDesc ;
-    private bool[] T000Q23_n20AporDesc ;
-    private string[] T000Q24_A287ConFicDes ;
-    private bool[] T000Q24_n287ConFicDes ;
   }
 
 }

@@ -7,18 +7,13 @@ using System.Web.UI.HtmlControls;
 using System.Data.OleDb;
 using System.Data.SqlClient;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.WebControls;
-using GeneXus.XML;
 using GeneXus.Encryption;
-using GeneXus.Mail;
 namespace GeneXus.Programs {
    public partial class tconcep : GXDataArea, IRequiresSessionState
    {

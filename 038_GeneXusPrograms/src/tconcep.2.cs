@@ -1,16 +1,11 @@
 using System;
 using System.Web.SessionState;
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Encryption;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Controls;
-using GeneXus.Web.Security;
 
 namespace GeneXus.Programs
 {

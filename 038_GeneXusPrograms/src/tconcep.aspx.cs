@@ -1,7 +1,4 @@
-using GeneXus.Cryptography;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Data.NTier;
@@ -12,7 +9,6 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Xml.Serialization;
-using GeneXus.Http.Client;
 using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Data;
@@ -27,16 +23,21 @@ namespace GeneXus.Programs
   /// session state, and it runs requests from the same session one at a time. Without it the page
   /// would have no writable session.
   /// </summary>
-  public class tconcep : GXDataArea, System.Web.SessionState.IRequiresSessionState
+  public partial class tconcep : GXDataArea, System.Web.SessionState.IRequiresSessionState
   {
     /// <summary>
-    /// Builds the page in a fixed order: theme first, then the form, then the main-page flag, and
+    /// Builds the page in a fixed order: context and data stores, theme, then the form, then the main-page flag, and
     /// only then afterInitialise.
     /// </summary>
     public tconcep( )
     {
-      // The theme is set on the context before anything else, so the form created next already
-      // finds it in place.
+      context = new GxContext( );
+      DataStoreUtil.LoadDataStores( context);
+      dsTELLAVIO_MASTER = context.GetDataStore("TELLAVIO_MASTER");
+      dsMaster = context.GetDataStore("Master");
+      dsDefault = context.GetDataStore("Default");
+      // The theme is set on the context before the form is created, so the form created next
+      // already finds it in place.
       context.SetDefaultTheme("Carmine", true);
       Form = new GXWebForm() ;
       this.IsMain = true;

@@ -4,19 +4,14 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.Procedure;
-using GeneXus.Search;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using GeneXus.WebControls;
-using GeneXus.Management;
 using GeneXus.Programs;
 namespace GeneXus.Programs
 {

@@ -9,15 +9,11 @@ using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Procedure;
-using GeneXus.Resources;
-using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Security;
 using GeneXus.Metadata;
 using GeneXus.WebControls;
-using GeneXus.XMLSerializer;
 using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
 	public partial class tfunccosto : GXDataArea , System.Web.SessionState.IRequiresSessionState
@@ -240,6 +236,10 @@ namespace GeneXus.Programs {
 			if ( (pr_default.getStatus(25) != 101) )
 			{
 				RcdFound20 = 1;
+				A81FunId = T000K34_A81FunId[0];
+				n81FunId = T000K34_n81FunId[0];
+				A82FunAL = T000K34_A82FunAL[0];
+				n82FunAL = T000K34_n82FunAL[0];
 			}
 			/* Load Subordinate Levels */
 		}
@@ -251,6 +251,10 @@ namespace GeneXus.Programs {
 			if ( (pr_default.getStatus(25) != 101) )
 			{
 				RcdFound20 = 1;
+				A81FunId = T000K34_A81FunId[0];
+				n81FunId = T000K34_n81FunId[0];
+				A82FunAL = T000K34_A82FunAL[0];
+				n82FunAL = T000K34_n82FunAL[0];
 			}
 		}
 

@@ -9,7 +9,6 @@ using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.Procedure;
-using GeneXus.Transactions;
 
 namespace GeneXus.Programs
 {

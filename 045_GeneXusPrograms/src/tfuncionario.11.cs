@@ -2,21 +2,13 @@ using System;
 using System.Drawing.Printing;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.Procedure;
-using GeneXus.Printer;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebServices;
-using GeneXus.WebServices.Misc;
-using GeneXus.WebServices.Security;
-using MSXML2;
 namespace GeneXus.Programs
 {
    public partial class tfuncionario : GXDataArea, System.Web.SessionState.IRequiresSessionState

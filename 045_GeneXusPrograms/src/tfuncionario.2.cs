@@ -1,20 +1,15 @@
 using System;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Encryption;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 using System.Web;
 using System.Web.SessionState;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 namespace GeneXus.Programs
 {
 	public partial class tfuncionario : GXDataArea, System.Web.SessionState.IRequiresSessionState
@@ -645,21 +640,5 @@ namespace GeneXus.Programs
 			}
 		}
 		
-		protected GeneXus.WebControls.GXCombobox cmbFunSexo ;
-		protected GeneXus.WebControls.GXCombobox cmbFunNaciona ;
-		protected GeneXus.WebControls.GXCombobox cmbFunDocumPa ;
-		protected GeneXus.WebControls.GXCombobox cmbFunDocumTi ;
-		protected GeneXus.WebControls.GXCombobox cmbFunEstCivi ;
-		protected GeneXus.WebControls.GXCombobox cmbFunActEgr ;
-		protected GeneXus.WebControls.GXCombobox cmbFunTopeMon ;
-		protected GeneXus.WebControls.GXCheckbox chkFunFicto ;
-		protected GeneXus.WebControls.GXCheckbox chkFunReciboM ;
-		protected GeneXus.WebControls.GXCheckbox chkFunBIncluy ;
-		protected GeneXus.WebControls.GXCombobox cmbFunBCodDep ;
-		protected GeneXus.WebControls.GXCombobox cmbFunBCarCar ;
-		protected GeneXus.WebControls.GXCombobox cmbFunBHD ;
-		protected GeneXus.WebControls.GXCombobox dynFunApCId ;
-		protected GeneXus.WebControls.GXCombobox cmbFunRelLabo ;
-		protected GeneXus.WebControls.GXCombobox cmbFunFPago ;
 	}
 }

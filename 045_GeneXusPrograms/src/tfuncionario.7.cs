@@ -1,16 +1,9 @@
 using GeneXus.Application;
-using GeneXus.Configuration;
-using GeneXus.Controller;
 using GeneXus.Data;
-using GeneXus.Db;
 using GeneXus.Http;
 using GeneXus.Encryption;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web.GxConsultaws;
-using GeneXus.Web.GxEncrypt;
-using GeneXus.Web.Security;
-using Model;
 using System;
 using System.Xml.Serialization;
 using System.Web.SessionState;

@@ -1,27 +1,15 @@
-using System.DirectoryServices;
 using System.Security.Principal;
-using System.DirectoryServices.AccountManagement;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Security.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Data.NTier;
-using GeneXus.Reorg;
-using GeneXus.Utils.Cookie;
-using GeneXus.Utils.LDAP;
-using GeneXus.Messaging;
-using GeneXus.Xml;
 using GeneXus.Utils;
-using GeneXus.Services;
-using GeneXus.Search;
 using GeneXus.Encryption;
-using GeneXus.Storage;
 using GeneXus.Http;
 using System.Web.UI;
-using GeneXus.Http.Client;
 using System.Web;
-using Jayrock.Json;
 using GeneXus.Application;
 using System;
 using System.Web.SessionState;
@@ -29,8 +17,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using System.Xml.Serialization;
 using GeneXus.Procedure;
-using GeneXus.XML;
-using System.Web.Services;
 namespace GeneXus.Programs
 {
   public partial class tfuncionario : GXDataArea, System.Web.SessionState.IRequiresSessionState
