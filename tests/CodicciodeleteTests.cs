@@ -119,7 +119,7 @@ namespace Tests
 			Insert("Evaluada", Line(1, "1", "Usada"));
 			long id = Id("Evaluada");
 			PageHost.Rows("INSERT OR IGNORE INTO EvResulC (EvId, EvOFunId, EvOCarId, EvRFunId, CoCId) VALUES (1001, 1001, 1, 1001, " + id + ")");
-			Assert.Contains("Eliminar EvResulC", Open("DLT", id).Post("EENTER."));
+			Assert.Contains("relacionados en EvResulC", Open("DLT", id).Post("EENTER."));
 			Assert.Equal(id, Id("Evaluada"));
 			Assert.Equal("1=Usada", Lines(id));
 		}

@@ -151,7 +151,7 @@ namespace Tests
 			PageHost.Rows("INSERT OR IGNORE INTO Movimien (MovId, MovTipo, MovUnit2, MovFch, MovFunId, MovFunAL, MovFchHast) VALUES (36902, 'V', 0, '2024-05-10', 36005, 1, '1753-01-01')");
 			var b = Open(36005, "DLT");
 			b.Post("EGET.", ("FUNAL", "1"));
-			Assert.Contains("Eliminar Movimientos", Post(b, "EENTER."));
+			Assert.Contains("relacionados en Movimientos", Post(b, "EENTER."));
 			Assert.Equal(new[] { "1 5.00 3601" }, Rows(36005));
 		}
 	}

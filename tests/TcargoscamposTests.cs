@@ -149,7 +149,7 @@ namespace Tests
 		{
 			Insert(37003, 9, "3701", ("T37HORAS", "8"));
 			PageHost.Rows("INSERT OR IGNORE INTO CargosHi (FunId, FunAL, CHId, CHAnio, CHMes, CHSegSalud) VALUES (37003, 9, 1, 2024, 1, 0)");
-			Assert.Contains("Eliminar CargosHistoria", Post(Read(37003, 9), "EDELETE."));
+			Assert.Contains("relacionados en CargosHistoria", Post(Read(37003, 9), "EDELETE."));
 			Assert.Equal("3701", Post(37003, 9));
 			Assert.Equal(new[] { "T37HORAS 8.00" }, Lines(37003, 9));
 		}

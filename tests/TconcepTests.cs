@@ -90,7 +90,7 @@ namespace Tests
 			Assert.Contains("El registro ya existe", Insert(3805, ("CONDESC", "Otra vez")));
 			PageHost.Rows("INSERT OR IGNORE INTO [Concept3] ([ConId], [CanLin], [CanConId]) VALUES (3805, 1, 3802)");
 			string refused = Post(Read(3805), "EENTER.", ("Mode", "DLT")); // its lines in Concept3 name it
-			Assert.Contains("gx-error-message\">Eliminar Concept3", refused);
+			Assert.Contains("gx-error-message\">No se puede eliminar, hay registros relacionados en Concept3", refused);
 			Assert.StartsWith("Con lineas", Stored(3805));
 		}
 

@@ -148,7 +148,7 @@ namespace Tests
 		{
 			Insert(44003, 9, ("T44ADM", "100"));
 			PageHost.Rows("INSERT OR IGNORE INTO CargosHi (FunId, FunAL, CHId, CHAnio, CHMes, CHSegSalud) VALUES (44003, 9, 1, 2024, 1, 0)");
-			Assert.Contains("Eliminar CargosHistoria", Post(Read(44003, 9), "EDELETE."));
+			Assert.Contains("relacionados en CargosHistoria", Post(Read(44003, 9), "EDELETE."));
 			Assert.True(Stored(44003, 9));
 			Assert.Equal(new[] { "T44ADM 100.00" }, Lines(44003, 9));
 		}

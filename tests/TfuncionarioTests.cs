@@ -143,7 +143,7 @@ namespace Tests
 			PageHost.Rows("INSERT OR IGNORE INTO Mensaje (MenId, FunId) VALUES (45501, 45501)");
 			var b = Open("DLT");
 			b.Post("EGET.", ("FUNID", "45501"));
-			Assert.Contains("Eliminar Mensaje", Post(b, "EENTER."));
+			Assert.Contains("relacionados en Mensaje", Post(b, "EENTER."));
 			Assert.Equal("Cruz, Leo|Leo Cruz||G45", Row(45501));
 		}
 	}

@@ -95,7 +95,7 @@ namespace Tests
 		{
 			Insert(488, "En uso");
 			PageHost.Rows("INSERT INTO GruposHo (GHId, GHHMId) VALUES ('G488', 488)");
-			Assert.Contains("Eliminar GruposHorarios", Read(488).Post("EENTER.", ("Mode", "DLT")));
+			Assert.Contains("relacionados en GruposHorarios", Read(488).Post("EENTER.", ("Mode", "DLT")));
 			Assert.Equal("En uso", Desc(488));
 		}
 

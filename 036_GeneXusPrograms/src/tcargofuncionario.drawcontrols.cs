@@ -328,7 +328,7 @@ namespace GeneXus.Programs
 			GxWebStd.gx_button_ctrl( context, bttBtn_enter_Internalname, "Confirmar", "EENTER.", bttBtn_enter_Enabled, bttBtn_enter_Visible, "BtnEnter");
 			GxWebStd.gx_button_ctrl( context, bttBtn_check_Internalname, "Verificar", "ECHECK.", bttBtn_check_Enabled, bttBtn_check_Visible, "BtnCheck");
 			GxWebStd.gx_button_link( context, bttBtn_cancel_Internalname, "Cancelar", formatLink("tcargofuncionario.aspx"), bttBtn_cancel_Visible, "BtnCancel");
-			GxWebStd.gx_button_ctrl( context, bttBtn_delete_Internalname, context.GetMessage( "GXM_del", ""), "EDELETE.", bttBtn_delete_Enabled, bttBtn_delete_Visible, "BtnDelete");
+			GxWebStd.gx_button_ctrl( context, bttBtn_delete_Internalname, "Eliminar", "EDELETE.", bttBtn_delete_Enabled, bttBtn_delete_Visible, "BtnDelete");
 			GxWebStd.gx_button_ctrl( context, bttBtn_help_Internalname, "Ayuda", "", 1, bttBtn_help_Visible, "BtnHelp");
 			context.WriteHtmlTextNl( "</td></tr>") ;
 			GxWebStd.gx_table_end( context);

@@ -13,13 +13,9 @@ using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.WebControls;
-using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Encryption;
 using System.Data.SqlTypes;
-using GeneXus.Http.Client;
-using GeneXus.Mail;
-using GeneXus.Resources;
 using System.Net.Security;
 using System.Security.Principal;
 

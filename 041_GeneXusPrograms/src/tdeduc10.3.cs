@@ -6,18 +6,13 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.WebControls;
-using GeneXus.Security;
-using GeneXus.Services;
 namespace GeneXus.Programs {
    public partial class tdeduc10 : GXDataArea, IRequiresSessionState
    {

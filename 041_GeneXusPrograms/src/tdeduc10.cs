@@ -9,7 +9,6 @@ using GeneXus.Http.Server;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Metadata;
-using GeneXus.Db;
 namespace GeneXus.Programs
 {
 	public partial class tdeduc10 : GXDataArea, System.Web.SessionState.IRequiresSessionState
@@ -84,7 +83,7 @@ namespace GeneXus.Programs
 			GXt_char2 = "IRPF_Categorias.txt";
 			// The codes are passed by ref and may come back changed, so each call is followed by
 			// republishing them to the client.
-			new pvercodtxtv(context ).execute( ref  GXt_char2, ref  A399D10CodDedu, ref  A401D10CatDedu, out  GXt_char1) ;
+			new pvercodtxtv(context ).execute( ref  GXt_char2, ref  A399D10CodDedu, ref  A401D10CatDedu, ref  GXt_char1) ;
 			AssignAttri("", false, "A399D10CodDedu", StringUtil.LTrimStr( (decimal)(A399D10CodDedu), 3, 0));
 			AssignAttri("", false, "A401D10CatDedu", StringUtil.LTrimStr( (decimal)(A401D10CatDedu), 3, 0));
 			A402D10CatDesc = GXt_char1;
@@ -93,14 +92,14 @@ namespace GeneXus.Programs
 			GXt_char1 = "IRPF_Deducciones.txt";
 			// A zero second key asks the deduction list for a match on the first code alone.
 			GXt_int3 = 0;
-			new pvercodtxtv(context ).execute( ref  GXt_char1, ref  A399D10CodDedu, ref  GXt_int3, out  GXt_char2) ;
+			new pvercodtxtv(context ).execute( ref  GXt_char1, ref  A399D10CodDedu, ref  GXt_int3, ref  GXt_char2) ;
 			AssignAttri("", false, "A399D10CodDedu", StringUtil.LTrimStr( (decimal)(A399D10CodDedu), 3, 0));
 			A400D10DesDedu = GXt_char2;
 			AssignAttri("", false, "A400D10DesDedu", A400D10DesDedu);
 			GXt_char2 = A1115D10CaBajaD;
 			GXt_char1 = "IRPF_CauBajas.txt";
 			GXt_int3 = 0;
-			new pvercodtxtv(context ).execute( ref  GXt_char1, ref  A406D10CauBaja, ref  GXt_int3, out  GXt_char2) ;
+			new pvercodtxtv(context ).execute( ref  GXt_char1, ref  A406D10CauBaja, ref  GXt_int3, ref  GXt_char2) ;
 			AssignAttri("", false, "A406D10CauBaja", StringUtil.LTrimStr( (decimal)(A406D10CauBaja), 3, 0));
 			A1115D10CaBajaD = GXt_char2;
 			AssignAttri("", false, "A1115D10CaBajaD", A1115D10CaBajaD);
@@ -129,7 +128,7 @@ namespace GeneXus.Programs
 			nIsDirty_33 = 1;
 			GXt_char2 = A402D10CatDesc;
 			GXt_char1 = "IRPF_Categorias.txt";
-			new pvercodtxtv(context ).execute( ref  GXt_char1, ref  A399D10CodDedu, ref  A401D10CatDedu, out  GXt_char2) ;
+			new pvercodtxtv(context ).execute( ref  GXt_char1, ref  A399D10CodDedu, ref  A401D10CatDedu, ref  GXt_char2) ;
 			AssignAttri("", false, "A399D10CodDedu", StringUtil.LTrimStr( (decimal)(A399D10CodDedu), 3, 0));
 			AssignAttri("", false, "A401D10CatDedu", StringUtil.LTrimStr( (decimal)(A401D10CatDedu), 3, 0));
 			A402D10CatDesc = GXt_char2;
@@ -138,7 +137,7 @@ namespace GeneXus.Programs
 			GXt_char2 = A400D10DesDedu;
 			GXt_char1 = "IRPF_Deducciones.txt";
 			GXt_int3 = 0;
-			new pvercodtxtv(context ).execute( ref  GXt_char1, ref  A399D10CodDedu, ref  GXt_int3, out  GXt_char2) ;
+			new pvercodtxtv(context ).execute( ref  GXt_char1, ref  A399D10CodDedu, ref  GXt_int3, ref  GXt_char2) ;
 			AssignAttri("", false, "A399D10CodDedu", StringUtil.LTrimStr( (decimal)(A399D10CodDedu), 3, 0));
 			A400D10DesDedu = GXt_char2;
 			AssignAttri("", false, "A400D10DesDedu", A400D10DesDedu);
@@ -146,7 +145,7 @@ namespace GeneXus.Programs
 			GXt_char2 = A1115D10CaBajaD;
 			GXt_char1 = "IRPF_CauBajas.txt";
 			GXt_int3 = 0;
-			new pvercodtxtv(context ).execute( ref  GXt_char1, ref  A406D10CauBaja, ref  GXt_int3, out  GXt_char2) ;
+			new pvercodtxtv(context ).execute( ref  GXt_char1, ref  A406D10CauBaja, ref  GXt_int3, ref  GXt_char2) ;
 			AssignAttri("", false, "A406D10CauBaja", StringUtil.LTrimStr( (decimal)(A406D10CauBaja), 3, 0));
 			A1115D10CaBajaD = GXt_char2;
 			AssignAttri("", false, "A1115D10CaBajaD", A1115D10CaBajaD);

@@ -9,20 +9,12 @@ using GeneXus;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Db;
 using GeneXus.Http;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 using GeneXus.WebControls;
-using GeneXus.XML;
-using System.Web.Services;
-using GeneXus.WebServices;
 using GeneXus.Encryption;
-using GeneXus.Http.Client;
 namespace GeneXus.Programs {
    public partial class tdeduc10 : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

@@ -2,10 +2,8 @@ using System;
 using System.Data.SqlClient;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using GeneXus.Http;
 
 namespace GeneXus.Programs

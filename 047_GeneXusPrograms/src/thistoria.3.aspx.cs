@@ -3,8 +3,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 using System;
 using System.Runtime.CompilerServices;
 using System.Web;

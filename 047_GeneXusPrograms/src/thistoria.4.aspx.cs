@@ -7,7 +7,6 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using GeneXus.Http;
 namespace GeneXus.Programs {
    public partial class thistoria : GXDataArea , System.Web.SessionState.IRequiresSessionState

@@ -9,7 +9,6 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Http.Server;
-using GeneXus.Http.Client;
 using GeneXus.Data.NTier;
 using GeneXus.WebControls;
 using System.Web.SessionState;

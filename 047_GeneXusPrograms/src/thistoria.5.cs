@@ -1,15 +1,12 @@
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Encryption;
 using GeneXus.Http;
-using GeneXus.Messages;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Programs;
 using GeneXus.Utils;
 using System;
-using System.Web.Services;
 
 namespace GeneXus.Programs
 {

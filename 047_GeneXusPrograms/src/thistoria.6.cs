@@ -3,7 +3,6 @@ using System.Web;
 using System.Web.SessionState;
 using System.Xml.Serialization;
 using GeneXus;
-using GeneXus.Search;
 using GeneXus.Http;
 using GeneXus.Utils;
 

@@ -3,16 +3,12 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Procedure;
-using GeneXus.Service;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.WebControls;
-using GeneXus.WWP;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
 	public partial class thistoria : GXDataArea, System.Web.SessionState.IRequiresSessionState

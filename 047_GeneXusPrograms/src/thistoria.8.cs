@@ -1,20 +1,11 @@
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
-using GeneXus.Http.Client;
-using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Search;
-using GeneXus.Security;
-using GeneXus.Services;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using GeneXus.WebControls;
-using GeneXus.WebServices;
-using GeneXus.Programs.thistoria_services;
 using System;
 using System.Collections.Concurrent;
 using System.Diagnostics.CodeAnalysis;
@@ -25,8 +16,6 @@ using System.Web.SessionState;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 using System.Security;
-using System.Web.Services;
-using System.Web.Services.Protocols;
 namespace GeneXus.Programs {
    public partial class thistoria : GXDataArea, IRequiresSessionState
    {

@@ -2,10 +2,8 @@ using System ;
 using System.Web.UI ;
 using GeneXus.Application ;
 using GeneXus.Utils ;
-using GeneXus.Db ;
 using GeneXus.Data ;
 using GeneXus.Data.NTier ;
-using GeneXus.Storage ;
 using GeneXus.Http ;
 using GeneXus.Encryption ;
 namespace GeneXus.Programs {

@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Http;
 using System.Xml.Serialization;
 using GeneXus.Data;
@@ -12,12 +11,6 @@ namespace GeneXus.Programs
 {
 	public partial class thistoria : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
-		private short A571HCobId ;
-		private short A573HConId ;
-		private short A585MovCarId ;
-		private short A572HConTipo ;
-		private short A569HCorLin ;
-		private short A586HAL ;
 		private short A594HAporId ;
 		private short A597HConConvJo ;
 		private short A600HConDLGM ;
@@ -35,28 +28,8 @@ namespace GeneXus.Programs
 		private short A617HConPideSu ;
 		private short A1355HConPriori ;
 		private short A1352HConDFPL ;
-		private short RcdFound46 ;
-		private int A81FunId ;
-		private int A568HCorLiq ;
-		private int A624HFunId2 ;
-		private decimal A574HMovCant ;
-		private decimal A575HMovCantS ;
-		private decimal A576HMovUnit ;
-		private decimal A577HMovImp ;
-		private decimal A578HMovImpGra ;
-		private decimal A579HMovImpGrI ;
-		private decimal A582HUnitME ;
-		private decimal A583HImpME ;
 		private decimal A590HConPorGra ;
 		private decimal A606HConFracc ;
-		private decimal A620HPorR ;
-		private decimal A621HImpRechaz ;
-		private string A12TLId ;
-		private string A584MovCCId ;
-		private string A625HMovRefAux ;
-		private string A570HMovTipo ;
-		private string A581HmovDescRe ;
-		private string A587HMovDetall ;
 		private string A589HConConcHL ;
 		private string A591HConCantHL ;
 		private string A592HConClase ;
@@ -74,16 +47,7 @@ namespace GeneXus.Programs
 		private string A1122HConCant ;
 		private string A1123HConImpRec ;
 		private string A1124HConImpCan ;
-		private string A619HPendiente ;
-		private string A622HFunFicto ;
-		private string A623HFunRecibo ;
 		private string A626HMovRefDes ;
-		private string A1125HClas ;
-		private DateTime A567HPLFch ;
-		private DateTime A580HmovFechaR ;
-		private DateTime A588HMovFchMov ;
-		private DateTime A1128HMovFch ;
-		private DateTime A1129HMovFchHas ;
 		private bool n1355HConPriori ;
 		private bool n1352HConDFPL ;
 		private bool n589HConConcHL ;
@@ -120,9 +84,7 @@ namespace GeneXus.Programs
 		private bool n1122HConCant ;
 		private bool n1123HConImpRec ;
 		private bool n1124HConImpCan ;
-		private bool n622HFunFicto ;
 		private bool n626HMovRefDes ;
-		private IDataStoreProvider pr_default ;
 		private string[] T001B11_A570HMovTipo ;
 		private short[] T001B11_A572HConTipo ;
 		private decimal[] T001B11_A574HMovCant ;

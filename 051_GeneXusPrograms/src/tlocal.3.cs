@@ -5,7 +5,6 @@ using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
-using GeneXus.Services;
 using GeneXus.Http;
 using System.Xml.Serialization;
 namespace GeneXus.Programs {

@@ -1,16 +1,11 @@
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Graphics;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebServices;
-using GeneXus.XML;
 using GeneXus.Programs;
 using System;
 using System.Diagnostics;
@@ -24,7 +19,7 @@ namespace GeneXus.Programs {
    /// IRequiresSessionState marker, and each field keeps a current value (A prefix), a prior value
    /// (Z prefix) posted back in hidden fields, and a null flag (n prefix).
    /// </summary>
-   public class tlocal : GXDataArea, System.Web.SessionState.IRequiresSessionState
+   public partial class tlocal : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       protected void SendCloseFormHiddens( )
       {

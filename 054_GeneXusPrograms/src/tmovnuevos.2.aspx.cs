@@ -4,7 +4,6 @@ using System.Web.UI.WebControls;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 using System.Web.SessionState;
 using System.Xml.Serialization;
 using GeneXus.WebControls;

@@ -6,17 +6,11 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
-using GeneXus.Web;
 using GeneXus.WebControls;
-using GeneXus.WebView;
-using GeneXus.XML;
-using GeneXus.Web.GXChartWeb;
 namespace GeneXus.Programs
 {
 	public partial class tmovnuevos : GXDataArea , System.Web.SessionState.IRequiresSessionState

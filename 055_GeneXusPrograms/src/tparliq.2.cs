@@ -10,9 +10,6 @@ using GeneXus.Utils ;
 using GeneXus.Http ;
 using GeneXus.Data ;
 using GeneXus.Procedure ;
-using GeneXus.XML ;
-using GeneXus.Search ;
-using GeneXus.Http.Client ;
 namespace GeneXus.Programs {
 	public partial class tparliq : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {

@@ -3,9 +3,7 @@ using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 
 namespace GeneXus.Programs
 {

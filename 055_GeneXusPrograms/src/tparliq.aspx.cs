@@ -12,10 +12,7 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.XML;
-using GeneXus.Web.Security;
 using GeneXus.Encryption;
 namespace GeneXus.Programs {
    public partial class tparliq : GXDataArea, IRequiresSessionState

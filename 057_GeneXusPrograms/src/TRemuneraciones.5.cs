@@ -1,5 +1,4 @@
  using GeneXus.Application;
- using GeneXus.Controls;
  using GeneXus.Data;
  using GeneXus.Data.NTier;
  using GeneXus.Utils;
@@ -8,7 +7,6 @@
  using System.Web.UI;
  using System.Web.Security;
  using GeneXus.WebControls;
- using GeneXus.Resources;
  using GeneXus.Metadata;
  using GeneXus.Procedure;
 

@@ -8,7 +8,6 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using MasterPageINV;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
    public partial class tremuneraciones : GXDataArea, IRequiresSessionState

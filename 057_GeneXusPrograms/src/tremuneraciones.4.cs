@@ -2,35 +2,28 @@ using GeneXus.Http.Server;
 using System;
 using System.Diagnostics;
 using System.Xml.Serialization;
-using System.Web.Services.Protocols;
 using System.Web.SessionState;
 using GeneXus.Application;
 using GeneXus.Encryption;
 using GeneXus.Http;
-using GeneXus.Http.Client;
-using GeneXus.Http.WebControls;
 using GeneXus.Utils;
 using GeneXus.Data;
-using GeneXus.Db;
-using GeneXus.XML;
-using GeneXus.SD.Common;
 using GeneXus.WebControls;
-using GeneXus.Web.Security;
 namespace GeneXus.Programs {
    public partial class tremuneraciones : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
       public override void RenderHtmlOpenForm( )
       {
-         // For a full page load, output is enabled only around the head content and then disabled
-         // again. SPA requests skip this toggling and leave the output state as the caller set it.
-         if ( ! context.isSpaRequest( ) )
+         // For an SPA request, output is enabled only around the head content and then disabled
+         // again. A full page load is written whole, so it skips this toggling.
+         if ( context.isSpaRequest( ) )
          {
             enableOutput();
          }
          context.WriteHtmlText( "<title>") ;
          context.SendWebValue( Form.Caption) ;
          context.WriteHtmlTextNl( "</title>") ;
-         if ( ! context.isSpaRequest( ) )
+         if ( context.isSpaRequest( ) )
          {
             disableOutput();
          }
@@ -49,7 +42,7 @@ namespace GeneXus.Programs {
          context.AddJavascriptSource("jquery.js", "?"+context.GetBuildNumber( 159740), false, true);
          context.AddJavascriptSource("gxgral.js", "?"+context.GetBuildNumber( 159740), false, true);
          context.AddJavascriptSource("gxcfg.js", "?202511111253615", false, true);
-         if ( ! context.isSpaRequest( ) )
+         if ( context.isSpaRequest( ) )
          {
             enableOutput();
          }
@@ -58,7 +51,7 @@ namespace GeneXus.Programs {
          context.AddJavascriptSource("calendar-es.js", "?"+context.GetBuildNumber( 159740), false, true);
          context.WriteHtmlText( Form.Headerrawhtml) ;
          context.CloseHtmlHeader();
-         if ( ! context.isSpaRequest( ) )
+         if ( context.isSpaRequest( ) )
          {
             disableOutput();
          }
@@ -157,15 +150,14 @@ namespace GeneXus.Programs {
          SendComponentObjects();
          SendServerCommands();
          SendState();
-         // In a full (non-SPA) request the form's closing tag is written with output switched off,
-         // and output is switched back on right after it. This mirrors the toggling in
-         // RenderHtmlOpenForm.
-         if ( ! context.isSpaRequest( ) )
+         // In an SPA request the form's closing tag is written with output switched off, and output
+         // is switched back on right after it. This mirrors the toggling in RenderHtmlOpenForm.
+         if ( context.isSpaRequest( ) )
          {
             disableOutput();
          }
          context.WriteHtmlTextNl( "</form>") ;
-         if ( ! context.isSpaRequest( ) )
+         if ( context.isSpaRequest( ) )
          {
             enableOutput();
          }

@@ -2,9 +2,7 @@ namespace GeneXus.Programs {
 	using System;
 	using GeneXus.Data;
 	using System.Web;
-	using GeneXus.XML;
 	using System.Xml.Serialization;
-	using System.Web.Services.Protocols;
 	using GeneXus.Application;
 	using GeneXus.Metadata;
 	using GeneXus.Data.NTier;

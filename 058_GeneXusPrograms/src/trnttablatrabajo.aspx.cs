@@ -9,14 +9,8 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Encryption;
 using GeneXus.Http;
-using GeneXus.Http.Client;
-using GeneXus.Mail;
-using GeneXus.Midi;
-using GeneXus.Printer;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 namespace GeneXus.Programs
 {
    public partial class ttablatrabajo : GXDataArea, IRequiresSessionState

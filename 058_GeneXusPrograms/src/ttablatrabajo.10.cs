@@ -1,4 +1,3 @@
-using GeneXus.Mime;
 
 namespace GeneXus.Programs {
     using System.Web.SessionState;

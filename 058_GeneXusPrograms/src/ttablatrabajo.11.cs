@@ -1,17 +1,14 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Cryptography;
 using GeneXus.Data.NTier;
 using GeneXus.Data;
 using GeneXus.Http;
 using GeneXus.Http.Server;
-using GeneXus.WebServices;
 using System.Web;
 using System.Web.SessionState;
 using System.Web.UI;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Data.NTier.MSSQLServer;
 
 namespace GeneXus.Programs {
 	public partial class ttablatrabajo : GXDataArea , System.Web.SessionState.IRequiresSessionState

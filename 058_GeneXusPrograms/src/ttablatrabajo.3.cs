@@ -7,7 +7,6 @@ using System.Web;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Application;
-using GeneXus.XML;
 using System.Xml.Serialization;
 namespace GeneXus.Programs {
    public partial class ttablatrabajo : GXDataArea, System.Web.SessionState.IRequiresSessionState

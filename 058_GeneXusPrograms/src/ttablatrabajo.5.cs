@@ -1,5 +1,4 @@
 using GeneXus.Application;
-using GeneXus.Configuration;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Utils;

@@ -9,24 +9,14 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Encryption;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Mail;
-using GeneXus.Management;
-using GeneXus.Messaging;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Resources;
-using GeneXus.Search;
-using GeneXus.Security;
-using GeneXus.Services;
-using GeneXus.Storage;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
 	public partial class ttablatrabajo : GXDataArea, System.Web.SessionState.IRequiresSessionState

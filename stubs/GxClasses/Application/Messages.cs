@@ -21,7 +21,7 @@ namespace GeneXus.Application
 			{ "GXM_waschg", "El registro fue modificado por otro usuario" },
 			{ "GXM_getbeforeupd", "Recupere el registro antes de modificarlo" },
 			{ "GXM_getbeforedlt", "Recupere el registro antes de eliminarlo" },
-			{ "GXM_del", "Eliminar" },
+			{ "GXM_del", "No se puede eliminar, hay registros relacionados en" },
 			{ "GXM_sucadded", "Los datos se ingresaron correctamente" },
 			{ "GXM_sucdeleted", "Los datos se eliminaron correctamente" },
 			{ "GXM_sucupdated", "Los datos se modificaron correctamente" },
