@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Net;
 using Xunit;
@@ -17,26 +16,20 @@ namespace Tests
 		static readonly Lazy<bool> records = new Lazy<bool>(() =>
 		{
 			new PageHost.Browser().Get("funform3100.aspx?18004"); // the first read opens Default.db, which makes its tables
-			string db = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../web/data/Default.db"));
-			using (var c = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + db + ";Journal Mode=WAL;Default Timeout=30"))
-			{
-				c.Open();
-				var cmd = c.CreateCommand();
-				cmd.CommandText = "INSERT OR IGNORE INTO [TipLiqui] ([TLId], [TLDesc]) VALUES ('M', 'Mensual');"
-					+ "INSERT OR IGNORE INTO [HisLiq] ([HLCorLiq], [HLTLId], [HLFch]) VALUES (18007, 'M', '2024-03-31');"
-					+ "INSERT OR IGNORE INTO [Personas] ([DocumPai], [DocumTip], [DocumNro], [Nom1], [Nom2], [Ape1], [Ape2]) VALUES (1, 'CI', '18000001', 'LUIS', 'ALBERTO', 'PEREZ', 'GOMEZ'), (1, 'CI', '18000002', 'MARIA', NULL, 'ROSSI', NULL);";
-				for (int funId = 18001; funId <= 18004; funId++)
-					cmd.CommandText += "INSERT OR IGNORE INTO [Funciona] ([FunApeNom], [FunNomApe], [FunId], [FunBanDest], [FunCtaDest], [FunCelular], [FunFecUltA], [FunSModCro], [FunPwAgBck]) "
-						+ "VALUES ('FORMULARIO " + funId + "', '', " + funId + ", 0, '', '', '1753-01-01', 0, '');";
-				for (int funId = 18001; funId <= 18003; funId++)
-					cmd.CommandText += "INSERT OR IGNORE INTO [Deduc9] ([FunId], [D9Id], [D9FecPres], [D9DocumPai], [D9DocumTip], [D9DocumNro], [D9RelFilia], [D9CodReg], [D9Porcenta], [D9CodCausa], [D9Monto], [D9FecDesde], [D9CauBaja], [D9CorLiq]) "
-						+ "VALUES (" + funId + ", 1, '2024-05-10', 1, 'CI', '18000001', 1, 2, 50, 3, 1500.5, 32024, 1, 18007), (" + funId + ", 2, '2023-02-01', 1, 'CI', '18000001', 1, 2, 100, 3, 10, 0, 0, NULL);"
-						+ "INSERT OR IGNORE INTO [Deduc10] ([FunId], [D10Id], [D10FecPres], [D10CodDedu], [D10CatDedu], [D10Monto], [D10FecDesd], [D10FecHast], [D10CauBaja], [D10CorLiq]) "
-						+ "VALUES (" + funId + ", 1, '2024-05-10', 2, 0, 250.75, 12024, 122024, 2, 18007);"
-						+ "INSERT OR IGNORE INTO [Deduc8] ([FunId], [D8Id], [D8FecPres], [D8DocumPai], [D8DocumTip], [D8DocumNro], [D8FecDesde], [D8CauBaja], [D8CorLiq]) "
-						+ "VALUES (" + funId + ", 1, '2024-05-10', 1, 'CI', '18000002', 62024, 3, 18007);";
-				cmd.ExecuteNonQuery();
-			}
+			string sql = "INSERT OR IGNORE INTO [TipLiqui] ([TLId], [TLDesc]) VALUES ('M', 'Mensual');"
+				+ "INSERT OR IGNORE INTO [HisLiq] ([HLCorLiq], [HLTLId], [HLFch]) VALUES (18007, 'M', '2024-03-31');"
+				+ "INSERT OR IGNORE INTO [Personas] ([DocumPai], [DocumTip], [DocumNro], [Nom1], [Nom2], [Ape1], [Ape2]) VALUES (1, 'CI', '18000001', 'LUIS', 'ALBERTO', 'PEREZ', 'GOMEZ'), (1, 'CI', '18000002', 'MARIA', NULL, 'ROSSI', NULL);";
+			for (int funId = 18001; funId <= 18004; funId++)
+				sql += "INSERT OR IGNORE INTO [Funciona] ([FunApeNom], [FunNomApe], [FunId], [FunBanDest], [FunCtaDest], [FunCelular], [FunFecUltA], [FunSModCro], [FunPwAgBck]) "
+					+ "VALUES ('FORMULARIO " + funId + "', '', " + funId + ", 0, '', '', '1753-01-01', 0, '');";
+			for (int funId = 18001; funId <= 18003; funId++)
+				sql += "INSERT OR IGNORE INTO [Deduc9] ([FunId], [D9Id], [D9FecPres], [D9DocumPai], [D9DocumTip], [D9DocumNro], [D9RelFilia], [D9CodReg], [D9Porcenta], [D9CodCausa], [D9Monto], [D9FecDesde], [D9CauBaja], [D9CorLiq]) "
+					+ "VALUES (" + funId + ", 1, '2024-05-10', 1, 'CI', '18000001', 1, 2, 50, 3, 1500.5, 32024, 1, 18007), (" + funId + ", 2, '2023-02-01', 1, 'CI', '18000001', 1, 2, 100, 3, 10, 0, 0, NULL);"
+					+ "INSERT OR IGNORE INTO [Deduc10] ([FunId], [D10Id], [D10FecPres], [D10CodDedu], [D10CatDedu], [D10Monto], [D10FecDesd], [D10FecHast], [D10CauBaja], [D10CorLiq]) "
+					+ "VALUES (" + funId + ", 1, '2024-05-10', 2, 0, 250.75, 12024, 122024, 2, 18007);"
+					+ "INSERT OR IGNORE INTO [Deduc8] ([FunId], [D8Id], [D8FecPres], [D8DocumPai], [D8DocumTip], [D8DocumNro], [D8FecDesde], [D8CauBaja], [D8CorLiq]) "
+					+ "VALUES (" + funId + ", 1, '2024-05-10', 1, 'CI', '18000002', 62024, 3, 18007);";
+			PageHost.Rows(sql);
 			return true;
 		});
 

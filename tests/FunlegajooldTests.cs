@@ -1,6 +1,5 @@
 using System;
 using System.Globalization;
-using System.IO;
 using System.Linq;
 using System.Net;
 using System.Text.RegularExpressions;
@@ -21,21 +20,15 @@ namespace Tests
 		static readonly Lazy<bool> entries = new Lazy<bool>(() =>
 		{
 			new PageHost.Browser().Get("funlegajoold.aspx"); // the first read opens Default.db, which makes its tables
-			string db = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../web/data/Default.db"));
-			using (var c = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + db + ";Journal Mode=WAL;Default Timeout=30"))
-			{
-				c.Open();
-				var cmd = c.CreateCommand();
-				string Date(int daysAgo) => "'" + DateTime.Today.AddDays(-daysAgo).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture) + "'";
-				string values = string.Join(", ", Enumerable.Range(1, 23).Select(i =>
-					"(0, " + (13000 + i) + ", " + Date(i) + ", 'Anotación número " + i + " del legajo de la prueba', " + i + ", '" + (i % 2 == 1 ? "Q13A" : "Q13B") + "', "
-					+ (i == 3 ? Date(1) + ", '10:15'" : "NULL, ''") + ")"));
-				cmd.CommandText = "INSERT OR IGNORE INTO [FicCod] ([FicCod], [FicDesc], [FicAutoges], [FicReConf], [FicPerCons]) VALUES ('Q13A', 'Aviso', 1, 1, 0), ('Q13B', 'Nota', 1, 0, 0), ('Q13N', 'Interna', 0, 0, 0); "
-					+ "INSERT OR IGNORE INTO [Ficha] ([FunId], [FicCorrel], [FicFec], [FicAnot], [FicNumero], [FicCod], [FicFecLeid], [FicHorLeid]) VALUES " + values
-					+ ", (0, 13040, " + Date(2) + ", 'interna', 0, 'Q13N', NULL, ''), (0, 13041, " + Date(60) + ", 'vieja', 0, 'Q13A', NULL, ''); "
-					+ "INSERT OR IGNORE INTO [Ficha1] ([FunId], [FicCorrel], [FicCorrAdj], [FicDocAdju], [FicDocSize]) VALUES (0, 13001, 1, 'recibo.pdf', 10)";
-				cmd.ExecuteNonQuery();
-			}
+			string Date(int daysAgo) => "'" + DateTime.Today.AddDays(-daysAgo).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture) + "'";
+			string values = string.Join(", ", Enumerable.Range(1, 23).Select(i =>
+				"(0, " + (13000 + i) + ", " + Date(i) + ", 'Anotación número " + i + " del legajo de la prueba', " + i + ", '" + (i % 2 == 1 ? "Q13A" : "Q13B") + "', "
+				+ (i == 3 ? Date(1) + ", '10:15'" : "NULL, ''") + ")"));
+			string sql = "INSERT OR IGNORE INTO [FicCod] ([FicCod], [FicDesc], [FicAutoges], [FicReConf], [FicPerCons]) VALUES ('Q13A', 'Aviso', 1, 1, 0), ('Q13B', 'Nota', 1, 0, 0), ('Q13N', 'Interna', 0, 0, 0); "
+				+ "INSERT OR IGNORE INTO [Ficha] ([FunId], [FicCorrel], [FicFec], [FicAnot], [FicNumero], [FicCod], [FicFecLeid], [FicHorLeid]) VALUES " + values
+				+ ", (0, 13040, " + Date(2) + ", 'interna', 0, 'Q13N', NULL, ''), (0, 13041, " + Date(60) + ", 'vieja', 0, 'Q13A', NULL, ''); "
+				+ "INSERT OR IGNORE INTO [Ficha1] ([FunId], [FicCorrel], [FicCorrAdj], [FicDocAdju], [FicDocSize]) VALUES (0, 13001, 1, 'recibo.pdf', 10)";
+			PageHost.Rows(sql);
 			return true;
 		});
 
