@@ -24,7 +24,7 @@ namespace Tests
 		// the handler in the started program.
 		static (string, string) Start()
 		{
-			Uri program = ((Lazy<Uri>)typeof(PageHost).GetField("root", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).Value;
+			Uri program = PageHost.Root;
 			string file = Path.Combine(repo, "web", "AzureAdConfig.json"), shipped = File.ReadAllText(file);
 			Func<string, string> setting = name => Regex.Match(shipped, "\"" + name + "\":\\s*\"([^\"]*)\"").Groups[1].Value;
 			var listener = new TcpListener(IPAddress.Loopback, 0);

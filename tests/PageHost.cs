@@ -17,6 +17,9 @@ namespace Tests
 	{
 		static readonly Lazy<Uri> root = new Lazy<Uri>(Start);
 
+		// The address of the started program.
+		public static Uri Root { get { return root.Value; } }
+
 		static Uri Start()
 		{
 			string repo = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));

@@ -1,7 +1,7 @@
 // Stand-in for the runtime that the GeneXus.* namespaces name: the header a page adds to its
 // response through context.GX_webresponse with a third argument (pages pass false), and the text a
 // page's lookup answer adds to it with AddString. The stand-in's response is ASP.NET's, so the
-// header is appended to it as given and the text is written to it as WriteHtmlText writes it.
+// header is appended to it as given and the text is written to it.
 using System.Web;
 
 namespace GeneXus.Http
