@@ -19,7 +19,7 @@ namespace Tests
 		{
 			new PageHost.Browser().GetLinked("eduidiomas.aspx", "INS,0,3001"); // opens Default.db, which makes its tables
 			PageHost.Rows("INSERT OR IGNORE INTO Funciona (FunApeNom, FunNomApe, FunId, FunBanDest, FunCtaDest, FunCelular, FunFecUltA, FunSModCro, FunPwAgBck) VALUES "
-				+ string.Join(", ", Enumerable.Range(3001, 6).Select(id => "('PEREZ " + id + "', '" + id + " PEREZ', " + id + ", 0, '', '', '1753-01-01', 0, '')")));
+				+ string.Join(", ", Enumerable.Range(3001, 7).Select(id => "('PEREZ " + id + "', '" + id + " PEREZ', " + id + ", 0, '', '', '1753-01-01', 0, '')")));
 			PageHost.Rows("INSERT OR IGNORE INTO EduIdioma (EduIDIId, EduIDIDesc) VALUES (31, 'Inglés'), (32, 'Francés')");
 			PageHost.Rows("INSERT OR IGNORE INTO IdiNivel (IDINId, IDINDesc) VALUES (1, 'Básico'), (2, 'Intermedio'), (3, 'Avanzado')");
 			PageHost.Rows("INSERT OR IGNORE INTO Instituc (InsId, InsDesc) VALUES ('AF3', 'Alianza Francesa'), ('IC3', 'Instituto Cultural Anglo'), ('O', 'Otra')");
@@ -80,6 +80,16 @@ namespace Tests
 			Assert.Equal(new[] { "1 32 1 1 1 AF3 Alianza Francesa 5 32 " }, Rows(3003));
 			Assert.Contains("Los datos se eliminaron correctamente", Post(Open("DLT", 3003, 1)));
 			Assert.Empty(Rows(3003));
+		}
+
+		// The update audit names each field changed against the values the record was read with.
+		[Fact]
+		public void TheUpdateAuditListsTheChangedFields()
+		{
+			Insert(3007, "Inglés", "Alianza Francesa");
+			Post(Open("UPD", 3007, 1), ("EDIDIHABLA", "3"), ("EDIDIANIOS", "5"), ("EDIDIOBS", "Fluido"));
+			Assert.Equal("Modifica idioma funcionario 3007, Habla = Avanzado, Años de estudio = 5, Observaciones = Fluido",
+				(string)PageHost.Rows("SELECT AudDescripcion FROM Auditori WHERE AudDescripcion LIKE 'Modifica idioma funcionario 3007%'").Single()["AudDescripcion"]);
 		}
 
 		// An institution from the catalogue gives the record its name and hides the field for it;

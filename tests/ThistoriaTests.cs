@@ -83,7 +83,7 @@ namespace Tests
 			var b = Page();
 			b.Post("EFIRST."); // a stored line on screen: the key can be looked up
 			b.Post("EGET.", ("FUNID", "47001"), ("HPLFCH", "31/01/25"), ("HCORLIQ", "4701"), ("HCORLIN", "2"));
-			Assert.Equal("50.00 dos M", b.Field("HMOVIMP") + " " + b.Field("HMOVDETALL") + " " + b.Field("TLID"));
+			Assert.Equal("50,00 dos M", b.Field("HMOVIMP") + " " + b.Field("HMOVDETALL") + " " + b.Field("TLID"));
 			Assert.Contains("Los datos se modificaron correctamente", Post(b, "EENTER.", ("HMOVIMP", "75,25"), ("HMOVDETALL", "cambiado")));
 			Assert.Equal(new[] { "1 301.50 uno", "2 75.25 cambiado" }, Rows(47001, 4701));
 			b.Post("EGET.", ("FUNID", "47001"), ("HPLFCH", "31/01/25"), ("HCORLIQ", "4701"), ("HCORLIN", "1"));
@@ -115,7 +115,7 @@ namespace Tests
 		{
 			var b = Page();
 			b.Post("ECHECK.", Line(47001, 4704, 1));
-			Assert.Equal("Sueldo base|GRUPO47|0.2500|3|FIC47|S|Referencia 47", string.Join("|", new[] { "HCONDESC", "HCONGRUPO", "HCONPORGRA", "HAPORID", "HCONFICCOD", "HCONIMPCAN", "HMOVREFDES" }.Select(f => b.Field(f).TrimEnd())));
+			Assert.Equal("Sueldo base|GRUPO47|0,2500|3|FIC47|S|Referencia 47", string.Join("|", new[] { "HCONDESC", "HCONGRUPO", "HCONPORGRA", "HAPORID", "HCONFICCOD", "HCONIMPCAN", "HMOVREFDES" }.Select(f => b.Field(f).TrimEnd())));
 			Assert.DoesNotContain("gx-error-message", b.Html);
 			Assert.Empty(Rows(47001, 4704));
 		}

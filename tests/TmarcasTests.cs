@@ -71,7 +71,7 @@ namespace Tests
 			var b = Page();
 			b.Post("EFIRST."); // a stored record on screen: the key can be looked up
 			b.Post("EGET.", ("MARFECHA", "10/03/25"), ("FUNID", "52001"), ("MARNROJORN", "2"));
-			Assert.Equal("13.50 1330 1800", b.Field("MARHING1") + " " + b.Field("MMARCAS"));
+			Assert.Equal("13,50 1330 1800", b.Field("MARHING1") + " " + b.Field("MMARCAS"));
 			Assert.Contains("Los datos se modificaron correctamente", Post(b, "EENTER.", ("MARHING1", "14"), ("MMARCAS", "1400 1800")));
 			Assert.Equal(new[] { "1 8.30 0830 1200", "2 14.00 1400 1800" }, Rows("10/03/25", 52001));
 			Assert.Contains("Los datos se eliminaron correctamente", Post(b, "EDELETE."));
@@ -89,7 +89,7 @@ namespace Tests
 			b.Post("EGET.", ("MARFECHA", "20/06/25"), ("FUNID", "52002"), ("MARNROJORN", "1"));
 			b.Post("ENEXT.");
 			Assert.Equal("20/06/25 52002 2", Key(b));
-			Assert.Equal("15.00", b.Field("MARHING1"));
+			Assert.Equal("15,00", b.Field("MARHING1"));
 			b.Post("EPREVIOUS.");
 			Assert.Equal("20/06/25 52002 1", Key(b));
 			b.Post("ELAST.");

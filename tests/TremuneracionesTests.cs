@@ -83,6 +83,18 @@ namespace Tests
 		}
 
 		[Fact]
+		public void AnAmountIsShownWithADecimalCommaAndKeptWhenConfirmedUnchanged()
+		{
+			Insert(57001, 61, "coma");
+			var b = Page();
+			b.Post("EFIRST.");
+			b.Post("EGET.", ("FUNID", "57001"), ("FUNAL", "1"), ("REMCORRE", "61"));
+			Assert.Equal("1.500,50", b.Field("REMIMP").Trim());
+			Assert.Contains("Los datos se modificaron correctamente", Post(b, "EENTER.", ("REMOBSERVA", "igual")));
+			Assert.Equal(1500.5m, Convert.ToDecimal(PageHost.Rows("SELECT RemImp FROM Remunera WHERE FunId = 57001 AND RemCorre = 61").Single()["RemImp"]));
+		}
+
+		[Fact]
 		public void MovingGoesThroughTheChangesInKeyOrder()
 		{
 			Insert(57002, 1, "a", "5702", "58");

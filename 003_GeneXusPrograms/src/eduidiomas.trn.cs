@@ -104,7 +104,6 @@ namespace GeneXus.Programs {
                         /* End of After( update) rules */
                         if ( AnyError == 0 )
                         {
-                           getByPrimaryKey( ) ;
                            endTrnMsgTxt = context.GetMessage( "GXM_sucupdated", "");
                            endTrnMsgCod = "SuccessfullyUpdated";
                            ResetCaption420( ) ;
