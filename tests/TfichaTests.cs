@@ -131,6 +131,19 @@ namespace Tests
 		}
 
 		[Fact]
+		public void CheckingRunsThePagesChecksAndStoresNothing()
+		{
+			Assert.Contains("No existe 'Funcionarios'.", Post(Page(), "ECHECK.", ("FUNID", "15998"), ("FICCORREL", "4"), ("FICANOT", "x")));
+			var b = Page();
+			string html = Post(b, "ECHECK.", new[] { ("FUNID", "15001"), ("FICCORREL", "777"), ("FICCOD", "QQQ") }.Concat(Line(1, 1, "v.pdf")).ToArray());
+			Assert.Contains("No existe 'FicCod'.", html);
+			Assert.Equal("PEREZ ANA v.pdf", b.Field("FUNAPENOM") + " " + b.Field("FICDOCADJU_0001"));
+			Assert.Empty(Entries(15998));
+			Assert.DoesNotContain(Entries(15001), e => e.StartsWith("777 "));
+			Assert.Empty(Lines(15001, 777));
+		}
+
+		[Fact]
 		public void KeysAndValuesTheFormRefusesStoreNothing()
 		{
 			Insert(15001, 41, "antes");

@@ -263,6 +263,11 @@ namespace GeneXus.Programs {
                            context.wbHandled = 1;
                            btn_get( ) ;
                         }
+                        else if ( StringUtil.StrCmp(sEvt, "CHECK") == 0 )
+                        {
+                           context.wbHandled = 1;
+                           btn_check( ) ;
+                        }
                         else if ( StringUtil.StrCmp(sEvt, "DELETE") == 0 )
                         {
                            context.wbHandled = 1;

@@ -6,8 +6,8 @@
 // messages, its buttons, the record's own controls (FUNID, FUNAPENOM, FICCORREL, FICFEC, FICCOD,
 // FICANOT, FICADJUNTO, FICNUMERO, FICCORLIQ) and the grid of its attachment lines (level 1439,
 // grid 65), each line drawn by SendRow1439 under the line's names ("FICCORRADJ_0001", ...), with
-// the hidden fields ReadRow1439 reads back. After a confirm that failed the lines come back from
-// the post (as ProcessNestedLevel1439 left them); otherwise the stored lines of the record are
+// the hidden fields ReadRow1439 reads back. After a confirm that failed or a check the lines come
+// back from the post (as ProcessNestedLevel1439 or CONFIRM_1439 left them); otherwise the stored lines of the record are
 // drawn, then five blank lines for new ones. The first commit gives the labels no caption, so each
 // shows its attribute's name.
 using System;
@@ -394,13 +394,13 @@ namespace GeneXus.Programs {
          context.WriteHtmlTextNl( "</td></tr>") ;
       }
 
-      // The lines of the grid: as posted after a confirm that failed, else the stored lines of the
-      // record (none while inserting), then blank lines for new ones unless the record is only
-      // shown or being deleted.
+      // The lines of the grid: as posted after a confirm that failed or after a check, else the
+      // stored lines of the record (none while inserting), then blank lines for new ones unless
+      // the record is only shown or being deleted.
       protected void LoadGrid1439( )
       {
          nGXsfl_65_idx = 0;
-         if ( ( nKeyPressed == 1 ) && ( AnyError != 0 ) )
+         if ( ( ( nKeyPressed == 1 ) && ( AnyError != 0 ) ) || ( nKeyPressed == 3 ) )
          {
             sMode39 = Gx_mode;
             Gx_mode = "INS";
