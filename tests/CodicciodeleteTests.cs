@@ -112,6 +112,15 @@ namespace Tests
 			Assert.Contains("No se pudo ingresar el registro", Open("UPD", 100199).Html);
 		}
 
+		// Two lines with one grade are refused, and the competence is not stored without its lines.
+		[Fact]
+		public void ARefusedGradeLineStoresNothing()
+		{
+			Assert.Contains("El registro ya existe", Insert("Grado repetido", Line(1, "1", "a").Concat(Line(2, "1", "b")).ToArray()));
+			Assert.Equal(0, Id("Grado repetido"));
+			Assert.Empty(PageHost.Rows("SELECT CoCId FROM CoDicci1 WHERE CoCId NOT IN (SELECT CoCId FROM CoDiccio)"));
+		}
+
 		// A competence that an evaluation still uses is not deleted.
 		[Fact]
 		public void ACompetenceInUseIsNotDeleted()

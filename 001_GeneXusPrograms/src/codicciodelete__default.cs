@@ -46,7 +46,7 @@ namespace GeneXus.Programs {
 			, new ForEachCursor(def[12])
 			, new ForEachCursor(def[13])
 			, new ForEachCursor(def[14])
-			, new ForEachCursor(def[15])
+			, new UpdateCursor(def[15])
 			, new UpdateCursor(def[16])
 			, new UpdateCursor(def[17])
 			, new ForEachCursor(def[18])
