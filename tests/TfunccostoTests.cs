@@ -129,6 +129,18 @@ namespace Tests
 			Assert.Equal("100,00 T44ADM Administracion", b.Field("FUNCCPORCT") + " " + b.Field("FUNCCID100") + " " + b.Field("FUNCCDESC1"));
 		}
 
+		// Verificar checks the lines as Confirmar does, stores nothing and keeps them on the form as
+		// typed, with the running total; Confirmar then refuses them the same way.
+		[Fact]
+		public void ACheckChecksTheLinesAndKeepsThemAsTyped()
+		{
+			var b = Page();
+			Assert.Contains("No existe 'FunCC'.", Post(b, "ECHECK.", ("FUNID", "44001"), ("FUNAL", "5"), ("FUNCCID_0001", "NOEXISTE"), ("FUNCCPORC_0001", "100"), ("nIsMod_41_0001", "1")));
+			Assert.Equal("100,00 NOEXISTE 100,00", b.Field("FUNCCPORCT") + " " + b.Field("FUNCCID_0001") + " " + b.Field("FUNCCPORC_0001"));
+			Assert.Contains("No existe 'FunCC'.", Post(b, "EENTER."));
+			Assert.False(Stored(44001, 5));
+		}
+
 		[Fact]
 		public void KeysAndValuesTheFormRefusesStoreNothing()
 		{

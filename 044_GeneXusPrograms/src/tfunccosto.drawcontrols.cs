@@ -7,9 +7,9 @@
 // "FUNCCID_0001", ...), with the hidden fields ReadRow0K41 reads back: the old values
 // ("ZT_Z213FunCCId_0001", ...), the percentage as stored ("T214FunCCPorc_0001"), the row's flags
 // (nRcdExists_41_, nIsMod_41_, nRcdDeleted_41_) and its controls' enabled states. After a confirm
-// that failed, the rows come back from the post (as ProcessNestedLevel0K41 left them); otherwise the
-// stored lines of the record are drawn, then five blank rows for new lines. gxnrGrid1_newrow draws
-// the blank rows that a request for new grid rows asks for.
+// that failed, or a check, the rows come back from the post (as ProcessNestedLevel0K41 or
+// CONFIRM_0K41 left them); otherwise the stored lines of the record are drawn, then five blank rows
+// for new lines. gxnrGrid1_newrow draws the blank rows that a request for new grid rows asks for.
 using System;
 using GeneXus.Utils;
 
@@ -88,9 +88,9 @@ namespace GeneXus.Programs {
       protected void LoadGrid0K41( )
       {
          nGXsfl_50_idx = 0;
-         if ( ( nKeyPressed == 1 ) && ( AnyError != 0 ) )
+         if ( ( ( nKeyPressed == 1 ) && ( AnyError != 0 ) ) || ( nKeyPressed == 3 ) )
          {
-            /* The rows as posted, with the values ProcessNestedLevel0K41 wrote back. */
+            /* The rows as posted, with the values ProcessNestedLevel0K41 or CONFIRM_0K41 wrote back. */
             sMode41 = Gx_mode;
             Gx_mode = "INS";
             AssignAttri("", false, "Gx_mode", Gx_mode);

@@ -5,7 +5,8 @@
 // his names, the total FunCCPorcT of the lines, the centre FunCCId100 whose line holds 100 and its
 // description FunCCDesc1), reading it by its key, moving first/previous/next/last, the buttons,
 // insert and delete of the record (which, like an update, then process the posted lines), the
-// checks before a delete and the initial values.
+// check of the record and of its posted lines (CONFIRM_0K0, CONFIRM_0K41), the checks before a
+// delete and the initial values.
 using System;
 using GeneXus.Utils;
 
@@ -477,8 +478,114 @@ namespace GeneXus.Programs {
                CloseExtendedTableCursors0K20( ) ;
             }
          }
+         if ( AnyError == 0 )
+         {
+            /* Save parent mode. */
+            sMode20 = Gx_mode;
+            CONFIRM_0K41( ) ;
+            /* Restore parent mode. */
+            Gx_mode = sMode20;
+            AssignAttri("", false, "Gx_mode", Gx_mode);
+         }
          IsConfirmed = 0;
          AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+      }
+
+      /* Checks each posted cost-centre line as ProcessNestedLevel0K41 would store it, storing
+         nothing: the centre is looked up and the running total carried from line to line. Every
+         line's values and flags are written back, so the lines are redrawn as typed. */
+      protected void CONFIRM_0K41( )
+      {
+         nGXsfl_50_idx = 0;
+         while ( nGXsfl_50_idx < nRC_GXsfl_50 )
+         {
+            ReadRow0K41( ) ;
+            if ( ( nRcdExists_41 != 0 ) || ( nIsMod_41 != 0 ) )
+            {
+               standaloneNotModal0K41( ) ;
+               GetKey0K41( ) ;
+               if ( ( nRcdExists_41 == 0 ) && ( nRcdDeleted_41 == 0 ) )
+               {
+                  if ( RcdFound41 == 0 )
+                  {
+                     Gx_mode = "INS";
+                     AssignAttri("", false, "Gx_mode", Gx_mode);
+                     BeforeValidate0K41( ) ;
+                     if ( AnyError == 0 )
+                     {
+                        CheckExtendedTable0K41( ) ;
+                        CloseExtendedTableCursors0K41( ) ;
+                     }
+                  }
+                  else
+                  {
+                     GXCCtl = "FUNCCID_" + sGXsfl_50_idx;
+                     GX_msglist.addItem(context.GetMessage( "GXM_noupdate", ""), "DuplicatePrimaryKey", 1, GXCCtl);
+                     AnyError = 1;
+                     GX_FocusControl = edtFunCCId_Internalname;
+                     AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+                  }
+               }
+               else
+               {
+                  if ( RcdFound41 != 0 )
+                  {
+                     if ( ( nRcdDeleted_41 != 0 ) && ( nRcdExists_41 != 0 ) )
+                     {
+                        Gx_mode = "DLT";
+                        AssignAttri("", false, "Gx_mode", Gx_mode);
+                        BeforeValidate0K41( ) ;
+                        if ( AnyError == 0 )
+                        {
+                           OnDeleteControls0K41( ) ;
+                        }
+                     }
+                     else if ( nRcdExists_41 != 0 )
+                     {
+                        Gx_mode = "UPD";
+                        AssignAttri("", false, "Gx_mode", Gx_mode);
+                        BeforeValidate0K41( ) ;
+                        if ( AnyError == 0 )
+                        {
+                           CheckExtendedTable0K41( ) ;
+                           CloseExtendedTableCursors0K41( ) ;
+                        }
+                     }
+                  }
+                  else
+                  {
+                     if ( nRcdDeleted_41 == 0 )
+                     {
+                        GXCCtl = "FUNCCID_" + sGXsfl_50_idx;
+                        GX_msglist.addItem(context.GetMessage( "GXM_recdeleted", ""), 1, GXCCtl);
+                        AnyError = 1;
+                        GX_FocusControl = edtFunCCId_Internalname;
+                        AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+                     }
+                  }
+               }
+               O492FunCCPorcT = A492FunCCPorcT;
+               n492FunCCPorcT = false;
+               AssignAttri("", false, "A492FunCCPorcT", StringUtil.LTrimStr( A492FunCCPorcT, 6, 2));
+            }
+            ChangePostValue(edtavnRcdDeleted_41_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdDeleted_41), 4, 0, ",", ""))) ;
+            ChangePostValue(edtFunCCId_Internalname, StringUtil.RTrim( A213FunCCId)) ;
+            ChangePostValue(edtFunCCDesc_Internalname, StringUtil.RTrim( A495FunCCDesc)) ;
+            ChangePostValue(edtFunCCPorc_Internalname, StringUtil.LTrim( StringUtil.NToC( A214FunCCPorc, 6, 2, ",", ""))) ;
+            ChangePostValue("ZT_Z213FunCCId_"+sGXsfl_50_idx, StringUtil.RTrim( Z213FunCCId)) ;
+            ChangePostValue("ZT_Z214FunCCPorc_"+sGXsfl_50_idx, StringUtil.LTrim( StringUtil.NToC( Z214FunCCPorc, 6, 2, ",", ""))) ;
+            ChangePostValue("T214FunCCPorc_"+sGXsfl_50_idx, StringUtil.LTrim( StringUtil.NToC( O214FunCCPorc, 6, 2, ",", ""))) ;
+            ChangePostValue("nRcdDeleted_41_"+sGXsfl_50_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdDeleted_41), 4, 0, ",", ""))) ;
+            ChangePostValue("nRcdExists_41_"+sGXsfl_50_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdExists_41), 4, 0, ",", ""))) ;
+            ChangePostValue("nIsMod_41_"+sGXsfl_50_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nIsMod_41), 4, 0, ",", ""))) ;
+            if ( nIsMod_41 != 0 )
+            {
+               ChangePostValue("vNRCDDELETED_41_"+sGXsfl_50_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtavnRcdDeleted_41_Enabled), 5, 0, ".", ""))) ;
+               ChangePostValue("FUNCCID_"+sGXsfl_50_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtFunCCId_Enabled), 5, 0, ".", ""))) ;
+               ChangePostValue("FUNCCDESC_"+sGXsfl_50_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtFunCCDesc_Enabled), 5, 0, ".", ""))) ;
+               ChangePostValue("FUNCCPORC_"+sGXsfl_50_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtFunCCPorc_Enabled), 5, 0, ".", ""))) ;
+            }
+         }
       }
 
       protected void btn_delete( )

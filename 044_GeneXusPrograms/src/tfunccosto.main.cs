@@ -8,7 +8,7 @@
 // hidden fields, the internal names and initial properties of the controls, cleanup, and ReadRow0K41,
 // which reads each posted grid row under the row's names ("FUNCCID_0001", its "ZT_Z..." old values,
 // the percentage as stored "T214FunCCPorc_0001" and its nRcdExists_41/nIsMod_41/nRcdDeleted_41
-// flags) that ProcessNestedLevel0K41 writes back with ChangePostValue.
+// flags) that ProcessNestedLevel0K41 and CONFIRM_0K41 write back with ChangePostValue.
 using System;
 using GeneXus.Application;
 using GeneXus.Data;
