@@ -74,6 +74,21 @@ namespace Tests
 			Assert.Null(Des("MATERNO"));
 		}
 
+		// The audit of an update lists the fields changed against the record as read; that of a
+		// delete names the deleted record.
+		[Fact]
+		public void ChangesAndDeletesAreAuditedForTheirRecord()
+		{
+			_ = annual.Value;
+			Insert("PRUEBA", "Prueba");
+			Open("UPD", "PRUEBA").Post("EENTER.", ("TLICABREVI", "XYZ"));
+			Open("DLT", "PRUEBA").Post("EENTER.");
+			var audit = PageHost.Rows("SELECT AudDescripcion FROM Auditori WHERE AudDescripcion LIKE '%código PRUEBA %' AND AudDescripcion NOT LIKE 'Agrega%' ORDER BY AudId").Select(r => (string)r["AudDescripcion"]).ToArray();
+			Assert.Equal(2, audit.Length);
+			Assert.Equal("Modifica tipo de licencias código PRUEBA descripción Prueba. Abreviatura = XYZ", audit[0]);
+			Assert.StartsWith("Elimina tipo de licencia código PRUEBA descripción Prueba, Tipo = N", audit[1]);
+		}
+
 		// Reading a record looks up its related descriptions and the code of the annual type.
 		[Fact]
 		public void ReadingARecordShowsItsLookups()

@@ -100,7 +100,6 @@ namespace GeneXus.Programs {
                      {
                         if ( AnyError == 0 )
                         {
-                           getByPrimaryKey( ) ;
                            endTrnMsgTxt = context.GetMessage( "GXM_sucupdated", "");
                            endTrnMsgCod = "SuccessfullyUpdated";
                            ResetCaption3J0( ) ;
@@ -147,15 +146,6 @@ namespace GeneXus.Programs {
                   {
                      if ( AnyError == 0 )
                      {
-                        move_next( ) ;
-                        if ( RcdFound129 == 0 )
-                        {
-                           InitAll3J129( ) ;
-                        }
-                        else
-                        {
-                           getByPrimaryKey( ) ;
-                        }
                         endTrnMsgTxt = context.GetMessage( "GXM_sucdeleted", "");
                         endTrnMsgCod = "SuccessfullyDeleted";
                         ResetCaption3J0( ) ;
