@@ -145,6 +145,21 @@ namespace Tests
 		}
 
 		[Fact]
+		public void TheCheckLooksUpTheLinesAndKeepsThemAsTypedStoringNothing()
+		{
+			var b = Page();
+			Assert.Contains("No existe 'ScrCampos'.", Post(b, "ECHECK.", ("FUNID", "37001"), ("FUNAL", "7"), ("SCRESPID", "3701"),
+				("SCRCAMID_0001", "NOPE"), ("SCRCAMVALO_0001", "1"), ("nIsMod_22_0001", "1")));
+			Assert.Equal("NOPE 1,00", b.Field("SCRCAMID_0001") + " " + b.Field("SCRCAMVALO_0001"));
+			Insert(37003, 7, "3701", ("T37HORAS", "8"));
+			b = Read(37003, 7);
+			Assert.DoesNotContain("gx-error-message", Post(b, "ECHECK.", ("SCRCAMVALO_0001", "99"), ("nIsMod_22_0001", "1")));
+			Assert.Equal("T37HORAS 99,00", b.Field("SCRCAMID_0001") + " " + b.Field("SCRCAMVALO_0001"));
+			Assert.Null(Post(37001, 7));
+			Assert.Equal(new[] { "T37HORAS 8.00" }, Lines(37003, 7));
+		}
+
+		[Fact]
 		public void APostThatHasAHistoryIsNotDeleted()
 		{
 			Insert(37003, 9, "3701", ("T37HORAS", "8"));

@@ -5,10 +5,10 @@
 // (level 0L22, grid 40). Each grid row is drawn by SendRow0L22 under the row's internal names
 // (SubsflControlProps_4022: "SCRCAMID_0001", ...), with the hidden fields ReadRow0L22 reads back:
 // the old values ("ZT_Z219ScrCamId_0001", ...), the row's flags (nRcdExists_22_, nIsMod_22_,
-// nRcdDeleted_22_) and its controls' enabled states. After a confirm that failed, the rows come back
-// from the post (as ProcessNestedLevel0L22 left them); otherwise the stored lines of the record are
-// drawn, then five blank rows for new lines. gxnrGrid1_newrow draws the blank rows that a request
-// for new grid rows asks for.
+// nRcdDeleted_22_) and its controls' enabled states. After a confirm that failed, or a check, the rows
+// come back from the post (as ProcessNestedLevel0L22 or CONFIRM_0L22 left them); otherwise the stored
+// lines of the record are drawn, then five blank rows for new lines. gxnrGrid1_newrow draws the blank
+// rows that a request for new grid rows asks for.
 using System;
 using GeneXus.Utils;
 
@@ -81,9 +81,9 @@ namespace GeneXus.Programs {
       protected void LoadGrid0L22( )
       {
          nGXsfl_40_idx = 0;
-         if ( ( nKeyPressed == 1 ) && ( AnyError != 0 ) )
+         if ( ( ( nKeyPressed == 1 ) && ( AnyError != 0 ) ) || ( nKeyPressed == 3 ) )
          {
-            /* The rows as posted, with the values ProcessNestedLevel0L22 wrote back. */
+            /* The rows as posted, with the values ProcessNestedLevel0L22 or CONFIRM_0L22 wrote back. */
             sMode22 = Gx_mode;
             Gx_mode = "INS";
             AssignAttri("", false, "Gx_mode", Gx_mode);

@@ -4,7 +4,8 @@
 // them in tcargoscampos.2.cs: the Z values, loading and checking the record (the employee FunId in
 // Funciona, the ScrEspId with its description ScrEspDesc), reading it by its key, moving
 // first/previous/next/last, the buttons, insert, update and delete of the record (which then
-// process the posted field lines), and the initial values.
+// process the posted field lines), the check of the record and of its posted field lines
+// (CONFIRM_0L0, CONFIRM_0L22), and the initial values.
 using System;
 using GeneXus.Utils;
 
@@ -480,8 +481,115 @@ namespace GeneXus.Programs {
                CloseExtendedTableCursors0L20( ) ;
             }
          }
+         if ( AnyError == 0 )
+         {
+            /* Save parent mode. */
+            sMode20 = Gx_mode;
+            CONFIRM_0L22( ) ;
+            /* Restore parent mode. */
+            Gx_mode = sMode20;
+            AssignAttri("", false, "Gx_mode", Gx_mode);
+         }
          IsConfirmed = 0;
          AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+      }
+
+      /* Checks each posted field line as ProcessNestedLevel0L22 would store it, storing nothing, and
+         writes its values and flags back, so the lines are redrawn as typed. */
+      protected void CONFIRM_0L22( )
+      {
+         nGXsfl_40_idx = 0;
+         while ( nGXsfl_40_idx < nRC_GXsfl_40 )
+         {
+            ReadRow0L22( ) ;
+            if ( ( nRcdExists_22 != 0 ) || ( nIsMod_22 != 0 ) )
+            {
+               standaloneNotModal0L22( ) ;
+               GetKey0L22( ) ;
+               if ( ( nRcdExists_22 == 0 ) && ( nRcdDeleted_22 == 0 ) )
+               {
+                  if ( RcdFound22 == 0 )
+                  {
+                     Gx_mode = "INS";
+                     AssignAttri("", false, "Gx_mode", Gx_mode);
+                     BeforeValidate0L22( ) ;
+                     if ( AnyError == 0 )
+                     {
+                        CheckExtendedTable0L22( ) ;
+                        CloseExtendedTableCursors0L22( ) ;
+                     }
+                  }
+                  else
+                  {
+                     GXCCtl = "SCRCAMID_" + sGXsfl_40_idx;
+                     GX_msglist.addItem(context.GetMessage( "GXM_noupdate", ""), "DuplicatePrimaryKey", 1, GXCCtl);
+                     AnyError = 1;
+                     GX_FocusControl = edtScrCamId_Internalname;
+                     AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+                  }
+               }
+               else
+               {
+                  if ( RcdFound22 != 0 )
+                  {
+                     if ( ( nRcdDeleted_22 != 0 ) && ( nRcdExists_22 != 0 ) )
+                     {
+                        Gx_mode = "DLT";
+                        AssignAttri("", false, "Gx_mode", Gx_mode);
+                        BeforeValidate0L22( ) ;
+                        if ( AnyError == 0 )
+                        {
+                           OnDeleteControls0L22( ) ;
+                        }
+                     }
+                     else if ( nRcdExists_22 != 0 )
+                     {
+                        Gx_mode = "UPD";
+                        AssignAttri("", false, "Gx_mode", Gx_mode);
+                        BeforeValidate0L22( ) ;
+                        if ( AnyError == 0 )
+                        {
+                           CheckExtendedTable0L22( ) ;
+                           CloseExtendedTableCursors0L22( ) ;
+                        }
+                     }
+                  }
+                  else
+                  {
+                     if ( nRcdDeleted_22 == 0 )
+                     {
+                        GXCCtl = "SCRCAMID_" + sGXsfl_40_idx;
+                        GX_msglist.addItem(context.GetMessage( "GXM_recdeleted", ""), 1, GXCCtl);
+                        AnyError = 1;
+                        GX_FocusControl = edtScrCamId_Internalname;
+                        AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+                     }
+                  }
+               }
+            }
+            ChangePostValue( edtavnRcdDeleted_22_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdDeleted_22), 4, 0, ",", "")) ) ;
+            ChangePostValue( edtScrCamId_Internalname, StringUtil.RTrim( A219ScrCamId)) ;
+            ChangePostValue( edtScrCamValo_Internalname, StringUtil.LTrim( StringUtil.NToC( A220ScrCamValo, 9, 2, ",", "")) ) ;
+            ChangePostValue( edtScrCamEnte_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A221ScrCamEnte), 2, 0, ",", "")) ) ;
+            ChangePostValue( edtScrCamDeci_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A222ScrCamDeci), 1, 0, ",", "")) ) ;
+            ChangePostValue( cmbScrCamCont_Internalname, StringUtil.RTrim( A223ScrCamCont)) ;
+            ChangePostValue( cmbScrCamTipo_Internalname, StringUtil.RTrim( A224ScrCamTipo)) ;
+            ChangePostValue( "ZT_Z219ScrCamId_"+sGXsfl_40_idx, StringUtil.RTrim( Z219ScrCamId)) ;
+            ChangePostValue( "ZT_Z220ScrCamValo_"+sGXsfl_40_idx, StringUtil.LTrim( StringUtil.NToC( Z220ScrCamValo, 9, 2, ",", ""))) ;
+            ChangePostValue( "nRcdDeleted_22_"+sGXsfl_40_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdDeleted_22), 4, 0, ",", ""))) ;
+            ChangePostValue( "nRcdExists_22_"+sGXsfl_40_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdExists_22), 4, 0, ",", ""))) ;
+            ChangePostValue( "nIsMod_22_"+sGXsfl_40_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nIsMod_22), 4, 0, ",", ""))) ;
+            if ( nIsMod_22 != 0 )
+            {
+               ChangePostValue( "vNRCDDELETED_22_"+sGXsfl_40_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtavnRcdDeleted_22_Enabled), 5, 0, ".", ""))) ;
+               ChangePostValue( "SCRCAMID_"+sGXsfl_40_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtScrCamId_Enabled), 5, 0, ".", ""))) ;
+               ChangePostValue( "SCRCAMVALO_"+sGXsfl_40_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtScrCamValo_Enabled), 5, 0, ".", ""))) ;
+               ChangePostValue( "SCRCAMENTE_"+sGXsfl_40_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtScrCamEnte_Enabled), 5, 0, ".", ""))) ;
+               ChangePostValue( "SCRCAMDECI_"+sGXsfl_40_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtScrCamDeci_Enabled), 5, 0, ".", ""))) ;
+               ChangePostValue( "SCRCAMCONT_"+sGXsfl_40_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(cmbScrCamCont.Enabled), 5, 0, ".", ""))) ;
+               ChangePostValue( "SCRCAMTIPO_"+sGXsfl_40_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(cmbScrCamTipo.Enabled), 5, 0, ".", ""))) ;
+            }
+         }
       }
 
       protected void btn_delete( )
