@@ -379,10 +379,10 @@ namespace GeneXus.Programs
 			chkCoCActiva.WebTags = "";
 			chkCoCActiva.Caption = "Activa";
 			AssignProp("", false, chkCoCActiva_Internalname, "TitleCaption", chkCoCActiva.Caption, true);
-			// The checkbox is forced to true whenever it is false, so it is always shown checked
-			// on first display.
+			// In insert mode the checkbox is forced to true whenever it is false, so a new
+			// competency is shown checked on first display.
 			chkCoCActiva.CheckedValue = "false";
-			if ( ! ( A1146CoCActiva ) )
+			if ( IsIns( ) && ! ( A1146CoCActiva ) )
 			{
 				A1146CoCActiva = true;
 				AssignAttri("", false, "A1146CoCActiva", A1146CoCActiva);
