@@ -507,7 +507,7 @@ namespace GeneXus.Programs
                A1148EvId = (int)(NumberUtil.Val( GetPar( "EvId"), "."));
                AssignAttri(sPrefix, false, "A1148EvId", StringUtil.LTrimStr( (decimal)(A1148EvId), 8, 0));
                getEqualNoModal( ) ;
-               if ( ! (IsUpd() || IsDlt()) )
+               if ( IsUpd() || IsDlt() )
                {
                   A1148EvId = AV7EvId;
                   AssignAttri(sPrefix, false, "A1148EvId", StringUtil.LTrimStr( (decimal)(A1148EvId), 8, 0));
