@@ -75,13 +75,13 @@ namespace GeneXus.Programs {
 
       public void Valid_Ficcod( )
       {
-         // The code is treated as non-null for the lookup, so an empty code is still checked
-         // against the table rather than skipped.
+         // The code is treated as non-null for the lookup; an empty code that finds no row is not
+         // refused: the code is optional and an empty one is stored as NULL.
          n228FicCod = false;
          pr_default.execute(23, new Object[] {n228FicCod, A228FicCod});
-         // Status 101 means the lookup found no row. The code is then rejected and focus goes back
+         // Status 101 means the lookup found no row. A non-empty code is then rejected and focus goes back
          // to its field, but AnyError does not stop the cursor from being closed below.
-         if ( (pr_default.getStatus(23) == 101) )
+         if ( (pr_default.getStatus(23) == 101) && ! String.IsNullOrEmpty(StringUtil.RTrim( A228FicCod)) )
          {
             GX_msglist.addItem("No existe 'FicCod'.", "ForeignKeyNotFound", 1, "FICCOD");
             AnyError = 1;
