@@ -142,14 +142,14 @@ namespace GeneXus.Programs {
       /// </summary>
       public void Valid_Cfredrcon( )
       {
-         // Clearing the null flags makes the lookup treat the code as a real value; a code of 0 is
-         // searched like any other.
+         // Clearing the null flags makes the lookup treat the code as a real value; an empty code
+         // (0) is not reported as missing.
          n355CfRedRCon = false;
          n356CfRedRConD = false;
          /* Using cursor T000W13 */
          pr_default.execute(11, new Object[] {n355CfRedRCon, A355CfRedRCon});
-         // Status 101 means the cursor found no row, so the code is reported as missing.
-         if ( (pr_default.getStatus(11) == 101) )
+         // Status 101 means the cursor found no row, so a code other than 0 is reported as missing.
+         if ( (pr_default.getStatus(11) == 101) && ! (0==A355CfRedRCon) )
          {
             GX_msglist.addItem("No existe 'ConceptoRedondeo'.", "ForeignKeyNotFound", 1, "CFREDRCON");
             AnyError = 1;
