@@ -153,9 +153,21 @@ namespace GeneXus.Programs {
                A1397TLicFecHas = context.localUtil.CToD( cgiGet( edtTLicFecHas_Internalname), 2);
                n1397TLicFecHas = false;
                AssignAttri("", false, "A1397TLicFecHas", context.localUtil.Format(A1397TLicFecHas, "99/99/99"));
-               // Unlike the max-count field, the max-days value is cast to short with no range
-               // check. A number past 32767 would not fit in a short.
-               A1398TLicMaxDia = (short)(context.localUtil.CToN( cgiGet( edtTLicMaxDia_Internalname), ",", "."));
+               // Like the max-count field, the max-days value must parse to a number from 0 through
+               // 9999. Anything else flags an error, focuses the field and stores 0.
+               if ( ( ( context.localUtil.CToN( cgiGet( edtTLicMaxDia_Internalname), ",", ".") < Convert.ToDecimal( 0 )) ) || ( ( context.localUtil.CToN( cgiGet( edtTLicMaxDia_Internalname), ",", ".") > Convert.ToDecimal( 9999 )) ) )
+               {
+                  GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "TLICMAXDIA");
+                  AnyError = 1;
+                  GX_FocusControl = edtTLicMaxDia_Internalname;
+                  AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+                  wbErr = true;
+                  A1398TLicMaxDia = 0;
+               }
+               else
+               {
+                  A1398TLicMaxDia = (short)(context.localUtil.CToN( cgiGet( edtTLicMaxDia_Internalname), ",", "."));
+               }
                n1398TLicMaxDia = false;
                AssignAttri("", false, "A1398TLicMaxDia", StringUtil.LTrimStr( (decimal)(A1398TLicMaxDia), 4, 0));
                // The key for checking the posted hashes comes from the session cookie, decrypted
@@ -187,7 +199,10 @@ namespace GeneXus.Programs {
                n1397TLicFecHas = false;
                AssignAttri("", false, "A1397TLicFecHas", context.localUtil.Format(A1397TLicFecHas, "99/99/99"));
                forbiddenHiddens.Add("TLicFecHas", context.localUtil.Format(A1397TLicFecHas, "99/99/99"));
-               A1398TLicMaxDia = (short)(context.localUtil.CToN( cgiGet( edtTLicMaxDia_Internalname), ",", "."));
+               if ( ( context.localUtil.CToN( cgiGet( edtTLicMaxDia_Internalname), ",", ".") >= Convert.ToDecimal( 0 )) && ( context.localUtil.CToN( cgiGet( edtTLicMaxDia_Internalname), ",", ".") <= Convert.ToDecimal( 9999 )) )
+               {
+                  A1398TLicMaxDia = (short)(context.localUtil.CToN( cgiGet( edtTLicMaxDia_Internalname), ",", "."));
+               }
                n1398TLicMaxDia = false;
                AssignAttri("", false, "A1398TLicMaxDia", StringUtil.LTrimStr( (decimal)(A1398TLicMaxDia), 4, 0));
                forbiddenHiddens.Add("TLicMaxDia", context.localUtil.Format( (decimal)(A1398TLicMaxDia), "ZZZ9"));
@@ -196,11 +211,9 @@ namespace GeneXus.Programs {
                forbiddenHiddens.Add("TLicHMId", context.localUtil.Format( (decimal)(A1498TLicHMId), "ZZZZ"));
                forbiddenHiddens.Add("TLicFicCod", StringUtil.RTrim( context.localUtil.Format( A1619TLicFicCod, "@!")));
                hsh = cgiGet( "hsh");
-               // Runs the check only when an existing key was changed outside insert mode. If the
-               // posted id equals the saved Z value, or the mode is INS, the hash over the
-               // protected hidden fields is not checked, so tampering with those fields on an
-               // unchanged record is not caught here.
-               if ( ! ( ( StringUtil.StrCmp(A1300TLicId, Z1300TLicId) == 0 ) || ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) ) && ! ( GXUtil.CheckEncryptedHash( forbiddenHiddens.ToString(), hsh, GXKey)) )
+               // Outside insert mode the hash over the protected hidden fields is checked on every
+               // post, whether or not the key changed. In insert mode it is not checked.
+               if ( ( StringUtil.StrCmp(Gx_mode, "INS") != 0 ) && ! ( GXUtil.CheckEncryptedHash( forbiddenHiddens.ToString(), hsh, GXKey)) )
                {
                   GXUtil.WriteLogError("tipolicencia:[ SecurityCheckFailed (403 Forbidden) value for]"+forbiddenHiddens.ToJSonString());
                   GxWebError = 1;
