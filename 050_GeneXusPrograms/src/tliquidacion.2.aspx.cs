@@ -427,10 +427,9 @@ namespace GeneXus.Programs {
             forbiddenHiddens.Add("LMovFch", context.localUtil.Format(A1126LMovFch, "99/99/99"));
             forbiddenHiddens.Add("LMovFchHas", context.localUtil.Format(A1127LMovFchHas, "99/99/99"));
             hsh = cgiGet( "hsh");
-            // The hash is checked only when the key differs from the one the page was drawn with,
-            // or when inserting. A post that keeps the same LId in update or display mode is never
-            // checked, even if the hidden dates were edited.
-            if ( ( ( A734LId != Z734LId ) || ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) ) && ! GXUtil.CheckEncryptedHash( forbiddenHiddens.ToString(), hsh, GXKey) )
+            // The hash is checked on every post, whatever the key and the mode, so the hidden
+            // dates must match what the page was drawn with.
+            if ( ! GXUtil.CheckEncryptedHash( forbiddenHiddens.ToString(), hsh, GXKey) )
             {
                // On a failed check the response becomes a plain 403 page. The early return skips
                // standaloneNotModal, so no field logic runs on a post that failed the check.
