@@ -243,13 +243,16 @@ namespace GeneXus.Programs {
          n13TLDesc = false;
          /* Using cursor T001O27 */
          pr_default.execute(25, new Object[] {n811MovTLId, A811MovTLId});
-         // Status 101 is the not-found case: the error is queued, AnyError is set and focus moves
-         // to the key field.
+         // Status 101 is the not-found case: for a non-empty key the error is queued, AnyError is
+         // set and focus moves to the key field.
          if ( (pr_default.getStatus(25) == 101) )
          {
-            GX_msglist.addItem("No existe 'Mov TL'.", "ForeignKeyNotFound", 1, "MOVTLID");
-            AnyError = 1;
-            GX_FocusControl = edtMovTLId_Internalname;
+            if ( ! String.IsNullOrEmpty(StringUtil.RTrim( A811MovTLId)) )
+            {
+               GX_msglist.addItem("No existe 'Mov TL'.", "ForeignKeyNotFound", 1, "MOVTLID");
+               AnyError = 1;
+               GX_FocusControl = edtMovTLId_Internalname;
+            }
          }
          A13TLDesc = T001O27_A13TLDesc[0];
          n13TLDesc = T001O27_n13TLDesc[0];
