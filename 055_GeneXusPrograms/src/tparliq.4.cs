@@ -249,10 +249,10 @@ namespace GeneXus.Programs
          n914TLIdDescue = false;
          /* Using cursor T001U13 */
          pr_default.execute(11, new Object[] {n847PLTLId, A847PLTLId});
-         // Status 101 means no row was found. The error is queued, but execution goes on, so the
-         // copy below still reads slot 0 of the cursor buffers, and the form can show whatever
-         // those buffers last held next to the error.
-         if ( (pr_default.getStatus(11) == 101) )
+         // Status 101 means no row was found. For a non-blank PLTLId the error is queued, but
+         // execution goes on, so the copy below still reads slot 0 of the cursor buffers, and the
+         // form can show whatever those buffers last held next to the error.
+         if ( (pr_default.getStatus(11) == 101) && ! String.IsNullOrEmpty(StringUtil.RTrim( A847PLTLId)) )
          {
             GX_msglist.addItem("No existe 'TLId'.", "ForeignKeyNotFound", 1, "PLTLID");
             AnyError = 1;
