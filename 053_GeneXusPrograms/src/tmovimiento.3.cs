@@ -20,9 +20,9 @@ namespace GeneXus.Programs {
          standaloneModal( ) ;
          /* Using cursor T001O5 */
          pr_default.execute(3, new Object[] {n811MovTLId, A811MovTLId});
-         // Status 101 is handled as "no matching row". The message is queued and processing
-         // continues, so later lookups still run.
-         if ( (pr_default.getStatus(3) == 101) )
+         // Status 101 is handled as "no matching row". For a non-empty key the message is queued
+         // and processing continues, so later lookups still run.
+         if ( (pr_default.getStatus(3) == 101) && ! String.IsNullOrEmpty(StringUtil.RTrim( A811MovTLId)) )
          {
             GX_msglist.addItem("No existe 'Mov TL'.", "ForeignKeyNotFound", 1, "MOVTLID");
             AnyError = 1;
@@ -274,7 +274,7 @@ namespace GeneXus.Programs {
       {
          /* Using cursor T001O13 */
          pr_default.execute(11, new Object[] {n811MovTLId, A811MovTLId});
-         if ( (pr_default.getStatus(11) == 101) )
+         if ( (pr_default.getStatus(11) == 101) && ! String.IsNullOrEmpty(StringUtil.RTrim( A811MovTLId)) )
          {
             GX_msglist.addItem("No existe 'Mov TL'.", "ForeignKeyNotFound", 1, "MOVTLID");
             AnyError = 1;
