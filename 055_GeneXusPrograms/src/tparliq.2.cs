@@ -131,8 +131,8 @@ namespace GeneXus.Programs {
          }
          /* Using cursor T001U4 */
          pr_default.execute(2, new Object[] {n847PLTLId, A847PLTLId});
-         // The TLId is checked to exist in the referenced table.
-         if ( (pr_default.getStatus(2) == 101) )
+         // A non-blank TLId is checked to exist in the referenced table.
+         if ( (pr_default.getStatus(2) == 101) && ! String.IsNullOrEmpty(StringUtil.RTrim( A847PLTLId)) )
          {
             GX_msglist.addItem("No existe 'TLId'.", "ForeignKeyNotFound", 1, "PLTLID");
             AnyError = 1;
@@ -205,7 +205,7 @@ namespace GeneXus.Programs {
       {
          /* Using cursor T001U6 */
          pr_default.execute(4, new Object[] {n847PLTLId, A847PLTLId});
-         if ( (pr_default.getStatus(4) == 101) )
+         if ( (pr_default.getStatus(4) == 101) && ! String.IsNullOrEmpty(StringUtil.RTrim( A847PLTLId)) )
          {
             GX_msglist.addItem("No existe 'TLId'.", "ForeignKeyNotFound", 1, "PLTLID");
             AnyError = 1;
