@@ -472,7 +472,7 @@ namespace GeneXus.Programs {
          }
          /* Using cursor T000W4 */
          pr_default.execute(2, new Object[] {n355CfRedRCon, A355CfRedRCon});
-         if ( (pr_default.getStatus(2) == 101) )
+         if ( (pr_default.getStatus(2) == 101) && ! (0==A355CfRedRCon) )
          {
             GX_msglist.addItem("No existe 'ConceptoRedondeo'.", "ForeignKeyNotFound", 1, "CFREDRCON");
             AnyError = 1;
