@@ -83,6 +83,15 @@ namespace GeneXus.Programs {
             GxWebStd.gx_table_end( context);
             context.WriteHtmlTextNl( "</td></tr>") ;
          }
+         else
+         {
+            // The hidden table's fields are still posted, as the hash check reads them back.
+            context.WriteHtmlText( "<tr><td>") ;
+            GxWebStd.gx_single_line_edit( context, edtTLicFecDes_Internalname, context.localUtil.Format(A1396TLicFecDes, "99/99/99"), 8, edtTLicFecDes_Enabled, 0, (int)(0xFFFFFF), "Attribute");
+            GxWebStd.gx_single_line_edit( context, edtTLicFecHas_Internalname, context.localUtil.Format(A1397TLicFecHas, "99/99/99"), 8, edtTLicFecHas_Enabled, 0, (int)(0xFFFFFF), "Attribute");
+            GxWebStd.gx_single_line_edit( context, edtTLicMaxDia_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1398TLicMaxDia), 4, 0, ",", "")), 4, edtTLicMaxDia_Enabled, 0, (int)(0xFFFFFF), "Attribute");
+            context.WriteHtmlTextNl( "</td></tr>") ;
+         }
          context.WriteHtmlText( "<tr><td>") ;
          GxWebStd.gx_table_start( context, tblTable6_Internalname, "Table");
          context.WriteHtmlText( "<tr><td>") ;
