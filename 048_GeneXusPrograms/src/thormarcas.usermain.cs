@@ -862,7 +862,7 @@ namespace GeneXus.Programs {
             forbiddenHiddens.Add("HMAdi29", context.localUtil.Format( (decimal)(A688HMAdi29), "ZZZZZZZZZZZZZZ9"));
             forbiddenHiddens.Add("HMAdi30", context.localUtil.Format( (decimal)(A689HMAdi30), "ZZZZZZZZZZZZZZ9"));
             hsh = cgiGet( "hsh");
-            if ( ( ( A385HMId != Z385HMId ) || ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) ) && ! GXUtil.CheckEncryptedHash( forbiddenHiddens.ToString(), hsh, GXKey) )
+            if ( ! GXUtil.CheckEncryptedHash( forbiddenHiddens.ToString(), hsh, GXKey) )
             {
                GXUtil.WriteLogError("thormarcas:[ SecurityCheckFailed (403 Forbidden) value for]"+forbiddenHiddens.ToJSonString());
                GxWebError = 1 ;
