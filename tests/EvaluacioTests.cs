@@ -53,6 +53,19 @@ namespace Tests
 			Assert.DoesNotContain("EENTER.", b.Html);
 		}
 
+		// The viewer entry point ("viewer,<EvId>") shows the requested evaluation read-only under its
+		// own key.
+		[Fact]
+		public void TheViewerShowsTheRequestedEvaluationUnderItsKey()
+		{
+			Insert("Ev006 visor", ("EEGID", "61"));
+			var b = new PageHost.Browser();
+			b.GetLinked("evaluacio.aspx", "viewer," + Id("Ev006 visor"));
+			Assert.Equal("Ev006 visor", b.Field("EVNOM"));
+			Assert.Equal(Id("Ev006 visor").ToString(), b.Field("EVID"));
+			Assert.DoesNotContain("EENTER.", b.Html);
+		}
+
 		[Fact]
 		public void ConfirmingANewEvaluationStoresIt()
 		{

@@ -95,6 +95,13 @@ namespace Tests
 		}
 
 		[Fact]
+		public void TheRoundingConceptMayBeLeftEmpty()
+		{
+			Assert.Contains("Los datos se ingresaron correctamente", Insert(Page(), "0", "", "Sin redondeo"));
+			Assert.Equal(new[] { "0 0 Sin redondeo" }, Rows());
+		}
+
+		[Fact]
 		public void KeysAndValuesTheFormRefusesStoreNothing()
 		{
 			var b = Page();

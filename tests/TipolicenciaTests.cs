@@ -112,6 +112,15 @@ namespace Tests
 			Assert.Empty(PageHost.Rows("SELECT TLicId FROM TipoLice WHERE TLicId IN ('ANUAL2', 'DIAS', 'SINTL', 'SINDES')"));
 		}
 
+		// A max-days value past its four digits gets the number message, not an error page.
+		[Fact]
+		public void AMaxDaysValuePastItsDigitsIsRefused()
+		{
+			_ = annual.Value;
+			Assert.Contains("Número inválido", Insert("LARGA", "Larga", "N", ("TLICMAXDIA", "40000")));
+			Assert.Null(Des("LARGA"));
+		}
+
 		// A leave type that a leave plan still uses is not deleted.
 		[Fact]
 		public void ATypeInUseIsNotDeleted()

@@ -132,6 +132,16 @@ namespace Tests
 			Assert.Empty(PageHost.Rows("SELECT MovId FROM Movimien WHERE MovId IN (141, 142, 144)"));
 		}
 
+		// 'Mov TL' may be left empty: the movement is stored without it.
+		[Fact]
+		public void AMovementWithoutMovTLIsStored()
+		{
+			_ = related.Value;
+			var b = Open("INS");
+			Assert.Contains("Los datos se ingresaron correctamente", b.Post("EENTER.", Movement(161, "5").Select(f => f.Item1 == "MOVTLID" ? (f.Item1, "") : f).ToArray()));
+			Assert.Equal(5.0, Convert.ToDouble(Imp(161)));
+		}
+
 		// A row changed by someone else after it was read is not overwritten, and a key changed
 		// after the read is put back rather than saved under the new key.
 		[Fact]

@@ -104,6 +104,14 @@ namespace Tests
 			Assert.Equal(new[] { "0 5 Tipo 40.125 S" }, Rows());
 		}
 
+		// The settlement type may be left blank: the record is stored without it.
+		[Fact]
+		public void TheRecordIsStoredWithoutASettlementType()
+		{
+			Assert.Contains("Los datos se ingresaron correctamente", Insert(Page(), "0", "", "Sin tipo"));
+			Assert.Equal(new[] { "0  Sin tipo 40.125 S" }, Rows());
+		}
+
 		[Fact]
 		public void KeysAndValuesTheFormRefusesStoreNothing()
 		{
