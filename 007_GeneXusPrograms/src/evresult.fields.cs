@@ -1,5 +1,5 @@
 // The fields of evresult (part 007) that its pieces use but that no piece of the first commit
-// declares (evresult.9.cs declares the rest): the attributes (A), their old values (Z), initial
+// declares (evresult.init.cs declares the rest): the attributes (A), their old values (Z), initial
 // values (i) and null flags (n), the controls and their properties, and the page's state, each
 // typed as initialize() and the cursor buffers give it.
 using System;
