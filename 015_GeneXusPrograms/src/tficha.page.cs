@@ -1,6 +1,6 @@
 // Page flow of tficha (part 015), missing from the first commit and written in the shape of the
 // complete pages (048 thormarcas, 052 tmarcas, 050 tliquidacion) and of the grid level beside it in
-// tficha.2.cs and ficha.aspx.cs: UserMain and the startup that reads the post back (the Z hidden
+// tficha.update.cs and ficha.aspx.cs: UserMain and the startup that reads the post back (the Z hidden
 // fields that SendCloseFormHiddens writes, the mode, the number of grid lines drawn, the hidden
 // FICFECLEID, FICHORLEID and FICPLICORR fields and the controls under the internal names of
 // init_default_properties), checks the hash of the hidden fields and dispatches the posted event
