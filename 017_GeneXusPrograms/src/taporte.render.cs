@@ -3,7 +3,7 @@
 // the form, the hidden fields (the Z values of the record, the mode, the number of grid rows
 // drawn, the hash of the protected hidden fields), the internal names of the controls, the
 // combo box of the lines' contribution kind (AporApCId, filled from ApoCon), cleanup and the
-// page's fields (initialize() is in taporte.2.cs).
+// page's fields (initialize() is in taporte.init.cs).
 using System;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
