@@ -1,7 +1,7 @@
 // The record level (0L20) of tcargoscampos (part 037) and the members of the field level (0L22)
 // that the first commit calls but does not hold, missing from the first commit and written in the
 // shape of the complete pages (005 envcorreo, 052 tmarcas, 048 thormarcas) and of the levels beside
-// them in tcargoscampos.2.cs: the Z values, loading and checking the record (the employee FunId in
+// them in tcargoscampos.nested.cs: the Z values, loading and checking the record (the employee FunId in
 // Funciona, the ScrEspId with its description ScrEspDesc), reading it by its key, moving
 // first/previous/next/last, the buttons, insert, update and delete of the record (which then
 // process the posted field lines), the check of the record and of its posted field lines
