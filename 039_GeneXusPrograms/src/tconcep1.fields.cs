@@ -1,5 +1,5 @@
 // The fields of tconcep1 (part 039) that its pieces use but that no piece of the first commit
-// declares (tconcep1.4.cs declares the rest): the attributes (A), their old values (Z, ZZ), initial
+// declares (tconcep1.update.cs declares the rest): the attributes (A), their old values (Z, ZZ), initial
 // values (i) and null flags (n), the page parameter (AV13Retorno), the controls and their
 // properties, the grid's row counters, and the result buffers of the cursors, each typed as
 // initialize() creates it.
