@@ -1,5 +1,5 @@
 // initialize() and the fields of funlegajoold (part 013) that its pieces use but the first commit
-// does not declare, written in the shape of the complete pages (052 tmarcas.9.cs): the page's own
+// does not declare, written in the shape of the complete pages (052 tmarcas.init.cs): the page's own
 // state, the grid's row and paging state, the internal names of init_default_properties, and the
 // result buffers of the data store helper funlegajoold__default.
 using System;
