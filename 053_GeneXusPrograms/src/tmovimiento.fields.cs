@@ -1,5 +1,5 @@
 // The fields of tmovimiento (part 053) that its pieces use but that no piece of the first commit
-// declares (tmovimiento.4.cs declares the rest): the attributes (A), their old values (Z) and
+// declares (tmovimiento.navigation.cs declares the rest): the attributes (A), their old values (Z) and
 // null flags (n), the page parameters (AV), the controls and their properties, and the result
 // buffers of the cursors, each typed as initialize() creates it.
 using System;
