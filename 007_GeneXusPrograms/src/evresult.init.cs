@@ -172,9 +172,8 @@ namespace GeneXus.Programs {
          // short[1]. String buffers are written as {""} instead, because new string[1] would hold
          // null.
          T002W9_A1485EVODcArId = new short[1] ;
-         // Each bool array with an n in its name sits right after the value buffer of the same
-         // column. It appears next to that buffer in the provider list below, so keep each pair
-         // together.
+         // T002W9 reads the key column DCArId, which is never null: getResults reads no null flag
+         // for it, so this array is not in the provider list below and stays false.
          T002W9_n1485EVODcArId = new bool[] {false} ;
          // By name, T002W10 reads every column that T002W2 and T002W3 read. It also reads the name
          // and description columns that T002W5, T002W6, T002W7 and T002W8 fetch one at a time. One
