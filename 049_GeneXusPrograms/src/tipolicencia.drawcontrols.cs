@@ -63,35 +63,25 @@ namespace GeneXus.Programs {
          RowEnd( );
          GxWebStd.gx_table_end( context);
          context.WriteHtmlTextNl( "</td></tr>") ;
-         if ( tblTable2_Visible != 0 )
-         {
-            context.WriteHtmlText( "<tr><td>") ;
-            GxWebStd.gx_table_start( context, tblTable2_Internalname, "Table");
-            context.WriteHtmlText( "<tr><td>") ;
-            GxWebStd.gx_table_start( context, tblTable1_Internalname, "Table");
-            RowStart( lblTextblock5_Internalname, "Fecha desde", edtTLicFecDes_Internalname, 1);
-            GxWebStd.gx_single_line_edit( context, edtTLicFecDes_Internalname, context.localUtil.Format(A1396TLicFecDes, "99/99/99"), 8, edtTLicFecDes_Enabled, 1, (int)(0xFFFFFF), "Attribute");
-            RowEnd( );
-            RowStart( lblTextblock6_Internalname, "Fecha hasta", edtTLicFecHas_Internalname, 1);
-            GxWebStd.gx_single_line_edit( context, edtTLicFecHas_Internalname, context.localUtil.Format(A1397TLicFecHas, "99/99/99"), 8, edtTLicFecHas_Enabled, 1, (int)(0xFFFFFF), "Attribute");
-            RowEnd( );
-            RowStart( lblTextblock7_Internalname, "TLicMaxDia", edtTLicMaxDia_Internalname, 1);
-            GxWebStd.gx_single_line_edit( context, edtTLicMaxDia_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1398TLicMaxDia), 4, 0, ",", "")), 4, edtTLicMaxDia_Enabled, 1, (int)(0xFFFFFF), "Attribute");
-            RowEnd( );
-            GxWebStd.gx_table_end( context);
-            context.WriteHtmlTextNl( "</td></tr>") ;
-            GxWebStd.gx_table_end( context);
-            context.WriteHtmlTextNl( "</td></tr>") ;
-         }
-         else
-         {
-            // The hidden table's fields are still posted, as the hash check reads them back.
-            context.WriteHtmlText( "<tr><td>") ;
-            GxWebStd.gx_single_line_edit( context, edtTLicFecDes_Internalname, context.localUtil.Format(A1396TLicFecDes, "99/99/99"), 8, edtTLicFecDes_Enabled, 0, (int)(0xFFFFFF), "Attribute");
-            GxWebStd.gx_single_line_edit( context, edtTLicFecHas_Internalname, context.localUtil.Format(A1397TLicFecHas, "99/99/99"), 8, edtTLicFecHas_Enabled, 0, (int)(0xFFFFFF), "Attribute");
-            GxWebStd.gx_single_line_edit( context, edtTLicMaxDia_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1398TLicMaxDia), 4, 0, ",", "")), 4, edtTLicMaxDia_Enabled, 0, (int)(0xFFFFFF), "Attribute");
-            context.WriteHtmlTextNl( "</td></tr>") ;
-         }
+         // While the table is hidden its fields are drawn as hidden inputs, so they are still posted
+         // back for the hash check.
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_table_start( context, tblTable2_Internalname, "Table");
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_table_start( context, tblTable1_Internalname, "Table");
+         RowStart( lblTextblock5_Internalname, "Fecha desde", edtTLicFecDes_Internalname, tblTable2_Visible);
+         GxWebStd.gx_single_line_edit( context, edtTLicFecDes_Internalname, context.localUtil.Format(A1396TLicFecDes, "99/99/99"), 8, edtTLicFecDes_Enabled, tblTable2_Visible, (int)(0xFFFFFF), "Attribute");
+         RowEnd( );
+         RowStart( lblTextblock6_Internalname, "Fecha hasta", edtTLicFecHas_Internalname, tblTable2_Visible);
+         GxWebStd.gx_single_line_edit( context, edtTLicFecHas_Internalname, context.localUtil.Format(A1397TLicFecHas, "99/99/99"), 8, edtTLicFecHas_Enabled, tblTable2_Visible, (int)(0xFFFFFF), "Attribute");
+         RowEnd( );
+         RowStart( lblTextblock7_Internalname, "TLicMaxDia", edtTLicMaxDia_Internalname, tblTable2_Visible);
+         GxWebStd.gx_single_line_edit( context, edtTLicMaxDia_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1398TLicMaxDia), 4, 0, ",", "")), 4, edtTLicMaxDia_Enabled, tblTable2_Visible, (int)(0xFFFFFF), "Attribute");
+         RowEnd( );
+         GxWebStd.gx_table_end( context);
+         context.WriteHtmlTextNl( "</td></tr>") ;
+         GxWebStd.gx_table_end( context);
+         context.WriteHtmlTextNl( "</td></tr>") ;
          context.WriteHtmlText( "<tr><td>") ;
          GxWebStd.gx_table_start( context, tblTable6_Internalname, "Table");
          context.WriteHtmlText( "<tr><td>") ;
