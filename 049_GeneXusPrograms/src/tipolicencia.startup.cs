@@ -199,10 +199,7 @@ namespace GeneXus.Programs {
                n1397TLicFecHas = false;
                AssignAttri("", false, "A1397TLicFecHas", context.localUtil.Format(A1397TLicFecHas, "99/99/99"));
                forbiddenHiddens.Add("TLicFecHas", context.localUtil.Format(A1397TLicFecHas, "99/99/99"));
-               if ( ( context.localUtil.CToN( cgiGet( edtTLicMaxDia_Internalname), ",", ".") >= Convert.ToDecimal( 0 )) && ( context.localUtil.CToN( cgiGet( edtTLicMaxDia_Internalname), ",", ".") <= Convert.ToDecimal( 9999 )) )
-               {
-                  A1398TLicMaxDia = (short)(context.localUtil.CToN( cgiGet( edtTLicMaxDia_Internalname), ",", "."));
-               }
+               // Max days is not read again: the read above has set it, to 0 when out of range.
                n1398TLicMaxDia = false;
                AssignAttri("", false, "A1398TLicMaxDia", StringUtil.LTrimStr( (decimal)(A1398TLicMaxDia), 4, 0));
                forbiddenHiddens.Add("TLicMaxDia", context.localUtil.Format( (decimal)(A1398TLicMaxDia), "ZZZ9"));
