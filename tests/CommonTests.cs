@@ -40,6 +40,14 @@ namespace Tests
 		}
 
 		[Fact]
+		public void BeforeConnectCalledAsAFunctionSetsUpTheConnectionItIsGiven()
+		{
+			var context = ContextWithBase("pruebas");
+			var dataStore = (GxDataStore)context.GetDataStore("Default");
+			Assert.Equal("Database=pruebas;Server=localhost;", new beforeconnectnet(context).executeUdp(dataStore).Connection.Data);
+		}
+
+		[Fact]
 		public void WithoutGenteIniBeforeConnectSaysSo()
 		{
 			string ini = Path.Combine(baseDir, "gente.ini");

@@ -34,7 +34,7 @@ namespace GeneXus.Programs {
 			aP0_DBConnection=this.AV11DBConnection;
 		}
 
-		public GxDataStore executeUdp( )
+		public GxDataStore executeUdp( GxDataStore aP0_DBConnection )
 		{
 			execute( ref aP0_DBConnection);
 			return AV11DBConnection ;
