@@ -129,6 +129,18 @@ namespace Tests
 			Assert.Equal("100,00 T44ADM Administracion", b.Field("FUNCCPORCT") + " " + b.Field("FUNCCID100") + " " + b.Field("FUNCCDESC1"));
 		}
 
+		// A save refused by a later line still shows the description of the centre its lines make
+		// 100, not the one shown before.
+		[Fact]
+		public void ARefusedSaveShowsTheDescriptionOfTheWholeCentre()
+		{
+			Insert(44002, 7, ("T44VEN", "100"));
+			var b = Read(44002, 7);
+			Assert.Equal("Ventas", b.Field("FUNCCDESC1"));
+			Assert.Contains("No existe 'FunCC'.", Post(b, "EENTER.", ("FUNCCPORC_0001", "0"), ("nIsMod_41_0001", "1"), ("FUNCCID_0002", "T44ADM"), ("FUNCCPORC_0002", "100"), ("nIsMod_41_0002", "1"), ("FUNCCID_0003", "T44NADA"), ("FUNCCPORC_0003", "0"), ("nIsMod_41_0003", "1")));
+			Assert.Equal("T44ADM Administracion", b.Field("FUNCCID100") + " " + b.Field("FUNCCDESC1"));
+		}
+
 		// Verificar checks the lines as Confirmar does, stores nothing and keeps them on the form as
 		// typed, with the running total; Confirmar then refuses them the same way.
 		[Fact]

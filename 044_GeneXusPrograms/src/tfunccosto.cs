@@ -130,11 +130,14 @@ namespace GeneXus.Programs {
 					n493FunCCId100 = false;
 					AssignAttri("", false, "A493FunCCId100", A493FunCCId100);
 				}
-				// This looks up the description of the centre found above. If nothing is found,
-				// the description is cleared.
+				// This looks up the description of the centre found above and shows it. If nothing
+				// is found, the description is cleared.
 				pr_default.execute(24, new Object[] {n493FunCCId100, A493FunCCId100});
 				if ( (pr_default.getStatus(24) != 101) )
 				{
+					A494FunCCDesc1 = T000K33_A494FunCCDesc1[0];
+					n494FunCCDesc1 = T000K33_n494FunCCDesc1[0];
+					AssignAttri("", false, "A494FunCCDesc1", A494FunCCDesc1);
 				}
 				else
 				{
