@@ -135,6 +135,21 @@ namespace Tests
 			Assert.Equal("Paz, Ana|Ana Paz||G45", Row(45402));
 		}
 
+		// The employee's passwords are not sent to the page, and a change made on it keeps them.
+		[Fact]
+		public void ThePasswordsStayOffThePageAndAreKeptOnUpdate()
+		{
+			Insert(45601, "Ines", "Rey");
+			PageHost.Rows("UPDATE Funciona SET FunPwdAG = 'clave-45601', FunPwdAgAu = 'auto-45601', FunPwAgBck = 'copia-45601' WHERE FunId = 45601");
+			var b = Open("UPD");
+			string html = b.Post("EGET.", ("FUNID", "45601"));
+			Assert.Equal("Ines", b.Field("FUNNOM1"));
+			foreach (string password in new[] { "clave-45601", "auto-45601", "copia-45601" })
+				Assert.DoesNotContain(password, html);
+			Assert.Contains("Los datos se modificaron correctamente", Post(b, "EENTER.", ("FUNNOM2", "Clara")));
+			Assert.Equal("Clara|clave-45601|auto-45601|copia-45601", string.Join("|", PageHost.Rows("SELECT FunNom2, FunPwdAG, FunPwdAgAu, FunPwAgBck FROM Funciona WHERE FunId = 45601").Single().Values.Select(v => ((string)v).TrimEnd())));
+		}
+
 		// An employee that another record still refers to is not deleted.
 		[Fact]
 		public void AnEmployeeOthersReferToIsNotDeleted()

@@ -278,8 +278,10 @@ namespace GeneXus.Programs
 			// entries changes the hash and makes every post-back fail the check.
 			forbiddenHiddens.Add("Gx_mode", StringUtil.RTrim( context.localUtil.Format( Gx_mode, "@!")));
 			forbiddenHiddens.Add("FunEmailIn", StringUtil.RTrim( context.localUtil.Format( A1496FunEmailIn, "")));
-			forbiddenHiddens.Add("FunPwdAG", StringUtil.RTrim( context.localUtil.Format( A1089FunPwdAG, "")));
-			forbiddenHiddens.Add("FunPwdAgAu", StringUtil.RTrim( context.localUtil.Format( A1240FunPwdAgAu, "")));
+			// The passwords are sent empty, so the empty value is what their entries cover, and a
+			// password posted back fails the check.
+			forbiddenHiddens.Add("FunPwdAG", "");
+			forbiddenHiddens.Add("FunPwdAgAu", "");
 			// Dates use the "99/99/99" picture, so only a two-digit year enters the hash.
 			forbiddenHiddens.Add("FunPwdFech", context.localUtil.Format(A1238FunPwdFech, "99/99/99"));
 			// The "9" picture gives a single digit, so these flags must stay within 0 to 9 to be
@@ -295,7 +297,7 @@ namespace GeneXus.Programs
 			forbiddenHiddens.Add("FunFecUltA", context.localUtil.Format(A1273FunFecUltA, "99/99/99"));
 			forbiddenHiddens.Add("FunSModCro", context.localUtil.Format( (decimal)(A1471FunSModCro), "9"));
 			forbiddenHiddens.Add("FunCamCon", StringUtil.RTrim( context.localUtil.Format( A1492FunCamCon, "")));
-			forbiddenHiddens.Add("FunPwAgBck", StringUtil.RTrim( context.localUtil.Format( A1493FunPwAgBck, "")));
+			forbiddenHiddens.Add("FunPwAgBck", "");
 			forbiddenHiddens.Add("FunUsuUpn", StringUtil.RTrim( context.localUtil.Format( A1503FunUsuUpn, "")));
 			// The whole set is serialized, hashed with the session key and written as the "hsh"
 			// hidden field. It has to be emitted after the values it covers have their final

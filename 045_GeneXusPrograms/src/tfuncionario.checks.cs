@@ -10,7 +10,8 @@ public partial class tfuncionario : GXDataArea, System.Web.SessionState.IRequire
 	/// <summary>
 	/// Runs before a save and compares each value as first read (the Z fields) with the row read
 	/// again now (the T00162 buffers, index 0). Any difference, or a lock, sets AnyError to 1 and
-	/// queues a message. It never throws and never writes the row.
+	/// queues a message. It never throws and never writes the row. The passwords, which the page
+	/// does not carry, are taken from that row.
 	/// </summary>
 	protected void CheckOptimisticConcurrency1642( )
 	{
@@ -33,6 +34,17 @@ public partial class tfuncionario : GXDataArea, System.Web.SessionState.IRequire
 			}
 			else
 			{
+				// The passwords are not sent to the page, so they come back empty. Their previous
+				// values and the values an update writes are taken from the row read here, which
+				// keeps the stored passwords as they are.
+				Z1089FunPwdAG = T00162_A1089FunPwdAG[0];
+				A1089FunPwdAG = T00162_A1089FunPwdAG[0];
+				n1089FunPwdAG = T00162_n1089FunPwdAG[0];
+				Z1240FunPwdAgAu = T00162_A1240FunPwdAgAu[0];
+				A1240FunPwdAgAu = T00162_A1240FunPwdAgAu[0];
+				n1240FunPwdAgAu = T00162_n1240FunPwdAgAu[0];
+				Z1493FunPwAgBck = T00162_A1493FunPwAgBck[0];
+				A1493FunPwAgBck = T00162_A1493FunPwAgBck[0];
 				// Gx_longc collects the result across the chained conditions below. It must be
 				// reset here, or a difference from an earlier call would carry over and flag this
 				// row as changed.
@@ -91,8 +103,8 @@ public partial class tfuncionario : GXDataArea, System.Web.SessionState.IRequire
 				{
 					Gx_longc = true ;
 				}
-				// The password-like fields count as changes here, even though further down their
-				// values are not logged.
+				// The password-like fields were just taken from the row, so they never differ here;
+				// further down their values are not logged.
 				if ( Gx_longc || ( Z543FunOrdPMov != T00162_A543FunOrdPMov[0] ) || ( Z547FunRelLabo != T00162_A547FunRelLabo[0] ) || ( Z548FunFPago != T00162_A548FunFPago[0] ) || ( StringUtil.StrCmp(Z549FunTxtCabR, T00162_A549FunTxtCabR[0]) != 0 ) || ( StringUtil.StrCmp(Z1089FunPwdAG, T00162_A1089FunPwdAG[0]) != 0 ) )
 				{
 					Gx_longc = true ;

@@ -80,8 +80,10 @@ namespace GeneXus.Programs
 			GxWebStd.gx_hidden_field( context, "Z547FunRelLabo", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z547FunRelLabo), 1, 0, ",", "")));
 			GxWebStd.gx_hidden_field( context, "Z548FunFPago", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z548FunFPago), 2, 0, ",", "")));
 			GxWebStd.gx_hidden_field( context, "Z549FunTxtCabR", StringUtil.RTrim( Z549FunTxtCabR));
-			GxWebStd.gx_hidden_field( context, "Z1089FunPwdAG", Z1089FunPwdAG);
-			GxWebStd.gx_hidden_field( context, "Z1240FunPwdAgAu", Z1240FunPwdAgAu);
+			// The passwords (FunPwdAG, FunPwdAgAu, FunPwAgBck) go to the page empty, here and below:
+			// an update or a delete takes them from the stored row (CheckOptimisticConcurrency1642).
+			GxWebStd.gx_hidden_field( context, "Z1089FunPwdAG", "");
+			GxWebStd.gx_hidden_field( context, "Z1240FunPwdAgAu", "");
 			GxWebStd.gx_hidden_field( context, "Z1238FunPwdFech", context.localUtil.DToC( Z1238FunPwdFech, 0, "/"));
 			GxWebStd.gx_hidden_field( context, "Z1090FunUsaAG", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z1090FunUsaAG), 1, 0, ",", "")));
 			GxWebStd.gx_hidden_field( context, "Z1108FunSModMar", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z1108FunSModMar), 1, 0, ",", "")));
@@ -92,7 +94,7 @@ namespace GeneXus.Programs
 			GxWebStd.gx_hidden_field( context, "Z1273FunFecUltA", context.localUtil.DToC( Z1273FunFecUltA, 0, "/"));
 			GxWebStd.gx_hidden_field( context, "Z1471FunSModCro", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z1471FunSModCro), 1, 0, ",", "")));
 			GxWebStd.gx_hidden_field( context, "Z1492FunCamCon", StringUtil.RTrim( Z1492FunCamCon));
-			GxWebStd.gx_hidden_field( context, "Z1493FunPwAgBck", Z1493FunPwAgBck);
+			GxWebStd.gx_hidden_field( context, "Z1493FunPwAgBck", "");
 			GxWebStd.gx_hidden_field( context, "Z1503FunUsuUpn", Z1503FunUsuUpn);
 			GxWebStd.gx_hidden_field( context, "Z522LocId", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z522LocId), 3, 0, ",", "")));
 			GxWebStd.gx_hidden_field( context, "Z524CobId", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z524CobId), 3, 0, ",", "")));
@@ -108,8 +110,8 @@ namespace GeneXus.Programs
 			GxWebStd.gx_hidden_field( context, "vMODE", StringUtil.RTrim( Gx_mode));
 			GxWebStd.gx_hidden_field( context, "vREGISTRARCAM", StringUtil.RTrim( AV52RegistrarCam));
 			GxWebStd.gx_hidden_field( context, "FUNEMAILIN", A1496FunEmailIn);
-			GxWebStd.gx_hidden_field( context, "FUNPWDAG", A1089FunPwdAG);
-			GxWebStd.gx_hidden_field( context, "FUNPWDAGAU", A1240FunPwdAgAu);
+			GxWebStd.gx_hidden_field( context, "FUNPWDAG", "");
+			GxWebStd.gx_hidden_field( context, "FUNPWDAGAU", "");
 			GxWebStd.gx_hidden_field( context, "FUNPWDFECH", context.localUtil.DToC( A1238FunPwdFech, 0, "/"));
 			GxWebStd.gx_hidden_field( context, "FUNUSAAG", StringUtil.LTrim( StringUtil.NToC( (decimal)(A1090FunUsaAG), 1, 0, ",", "")));
 			GxWebStd.gx_hidden_field( context, "FUNSMODMAR", StringUtil.LTrim( StringUtil.NToC( (decimal)(A1108FunSModMar), 1, 0, ",", "")));
@@ -120,7 +122,7 @@ namespace GeneXus.Programs
 			GxWebStd.gx_hidden_field( context, "FUNFECULTA", context.localUtil.DToC( A1273FunFecUltA, 0, "/"));
 			GxWebStd.gx_hidden_field( context, "FUNSMODCRO", StringUtil.LTrim( StringUtil.NToC( (decimal)(A1471FunSModCro), 1, 0, ",", "")));
 			GxWebStd.gx_hidden_field( context, "FUNCAMCON", StringUtil.RTrim( A1492FunCamCon));
-			GxWebStd.gx_hidden_field( context, "FUNPWAGBCK", A1493FunPwAgBck);
+			GxWebStd.gx_hidden_field( context, "FUNPWAGBCK", "");
 			GxWebStd.gx_hidden_field( context, "FUNUSUUPN", A1503FunUsuUpn);
 			GxWebStd.gx_hidden_field( context, "FUNAPCDES", StringUtil.RTrim( A546FunApCDes));
 			GxWebStd.gx_hidden_field( context, "FUNBANDESC", StringUtil.RTrim( A1272FunBanDesc));
