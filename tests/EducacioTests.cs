@@ -131,6 +131,17 @@ namespace Tests
 			Assert.Empty(PageHost.Rows("SELECT EdId FROM Educacio WHERE FunId IN (2006, 2999)"));
 		}
 
+		// The employee comes from the link; a form posted back with another employee in FUNID is
+		// refused and stores nothing.
+		[Fact]
+		public void AChangedEmployeeInThePostIsRefused()
+		{
+			_ = related.Value;
+			var b = Open("INS", 2006, "F");
+			Assert.Contains("403 Forbidden", b.Post("EENTER.", Formal.Append(("FUNID", "2001")).ToArray()));
+			Assert.Empty(PageHost.Rows("SELECT EdId FROM Educacio WHERE FunId = 2001"));
+		}
+
 		// Without a session cookie the page answers 403.
 		[Fact]
 		public void WithoutASessionThePageIsRefused()

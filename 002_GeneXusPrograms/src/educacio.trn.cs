@@ -448,8 +448,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Writes the "hsh" hidden field, a hash of the salt, the mode and EdId. On postback these
-		/// values are checked against it, so any hidden value added here must also be checked
+		/// Writes the "hsh" hidden field, a hash of the salt, the mode, EdId and FunId. On postback
+		/// these values are checked against it, so any hidden value added here must also be checked
 		/// there. The same values are written to the info log.
 		/// </summary>
 		protected void send_integrity_footer_hashes( )
@@ -459,6 +459,7 @@ namespace GeneXus.Programs {
 			forbiddenHiddens.Add("hshsalt", "hshEducacio");
 			forbiddenHiddens.Add("Gx_mode", StringUtil.RTrim( context.localUtil.Format( Gx_mode, "@!")));
 			forbiddenHiddens.Add("EdId", context.localUtil.Format( (decimal)(A1504EdId), "ZZZZZ9"));
+			forbiddenHiddens.Add("FunId", context.localUtil.Format( (decimal)(A81FunId), "ZZZZZZZZ9"));
 			GxWebStd.gx_hidden_field(context, "hsh", GetEncryptedHash( forbiddenHiddens.ToString(), GXKey));
 			GXUtil.WriteLogInfo("educacio:[ SendSecurityCheck value for]"+forbiddenHiddens.ToJSonString());
 		}

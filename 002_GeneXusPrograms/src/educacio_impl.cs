@@ -257,13 +257,14 @@ namespace GeneXus.Programs {
             AssignAttri("", false, "A1196EdObservac", A1196EdObservac);
             /* Read hidden variables. */
             GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), Crypto.GetServerKey( ) );
-            // Only the salt, the mode and the entry id are signed. Changing any of them in the
-            // page, such as turning a display into a delete or pointing at another EdId, makes the
-            // hash mismatch.
+            // The salt, the mode, the entry id and the employee id are signed. Changing any of them
+            // in the page, such as turning a display into a delete or pointing at another EdId or
+            // FunId, makes the hash mismatch.
             forbiddenHiddens = new GXProperties();
             forbiddenHiddens.Add("hshsalt", "hshEducacio");
             forbiddenHiddens.Add("Gx_mode", StringUtil.RTrim( context.localUtil.Format( Gx_mode, "@!")));
             forbiddenHiddens.Add("EdId", context.localUtil.Format( (decimal)(A1504EdId), "ZZZZZ9"));
+            forbiddenHiddens.Add("FunId", context.localUtil.Format( (decimal)(A81FunId), "ZZZZZZZZ9"));
             hsh = cgiGet( "hsh");
             // On mismatch the request is answered with 403, logged and flagged with AnyError. It
             // returns before standaloneNotModal, so none of the posted values are acted on.
