@@ -123,14 +123,16 @@ namespace Tests
 			Assert.Empty(Rows(3999));
 		}
 
-		// Without a session cookie, or with the record's number changed in the form, the page
-		// answers 403 and stores nothing.
+		// Without a session cookie, or with the record's number or employee changed in the form, the
+		// page answers 403 and stores nothing.
 		[Fact]
 		public void AForeignSessionOrAChangedNumberIsForbidden()
 		{
 			Assert.Contains("403 Forbidden", new PageHost.Browser().Get("eduidiomas.aspx"));
 			Assert.Contains("403 Forbidden", Post(Open("INS", 3006), ("EDUIDIID", "Inglés"), ("INSID", "Alianza Francesa"), ("EDIDIID", "7")));
+			Assert.Contains("403 Forbidden", Post(Open("INS", 3006), ("EDUIDIID", "Inglés"), ("INSID", "Alianza Francesa"), ("FUNID", "3008")));
 			Assert.Empty(Rows(3006));
+			Assert.Empty(Rows(3008));
 		}
 	}
 }

@@ -380,6 +380,7 @@ namespace GeneXus.Programs {
          forbiddenHiddens.Add("hshsalt", "hsh"+"EduIdiomas");
          forbiddenHiddens.Add("Gx_mode", StringUtil.RTrim( context.localUtil.Format( Gx_mode, "@!")));
          forbiddenHiddens.Add("EdIdiId", context.localUtil.Format( (decimal)(A1519EdIdiId), "ZZ9"));
+         forbiddenHiddens.Add("FunId", context.localUtil.Format( (decimal)(A81FunId), "ZZZZZZZZ9"));
          GxWebStd.gx_hidden_field( context, "hsh", GetEncryptedHash( forbiddenHiddens.ToString(), GXKey));
          GXUtil.WriteLogInfo("eduidiomas:[ SendSecurityCheck value for]"+forbiddenHiddens.ToJSonString());
       }

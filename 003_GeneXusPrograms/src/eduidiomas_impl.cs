@@ -125,17 +125,18 @@ namespace GeneXus.Programs {
             // key, so a form posted under another session fails the check below.
             GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), Crypto.GetServerKey( ));
             forbiddenHiddens = new GXProperties();
-            // The salt, mode and record id make up the signed text. Changing any of these three
-            // entries or their formats here breaks every form already rendered, because the
+            // The salt, mode, record id and employee id make up the signed text. Changing any of
+            // these entries or their formats here breaks every form already rendered, because the
             // browser sends back a hash computed over the same text.
             forbiddenHiddens.Add("hshsalt", "hsh"+"EduIdiomas");
             forbiddenHiddens.Add("Gx_mode", StringUtil.RTrim( context.localUtil.Format( Gx_mode, "@!")));
             // "ZZ9" formats the id to at most three digits, matching the field width used when the
             // hash was built.
             forbiddenHiddens.Add("EdIdiId", context.localUtil.Format( (decimal)(A1519EdIdiId), "ZZ9"));
+            forbiddenHiddens.Add("FunId", context.localUtil.Format( (decimal)(A81FunId), "ZZZZZZZZ9"));
             hsh = cgiGet( "hsh");
-            // If someone edits the mode or id in the page, the request stops with a 403 before
-            // standaloneNotModal runs, so no lookup or save happens on tampered values.
+            // If someone edits the mode, id or employee in the page, the request stops with a 403
+            // before standaloneNotModal runs, so no lookup or save happens on tampered values.
             if ( ! GXUtil.CheckEncryptedHash( forbiddenHiddens.ToString(), hsh, GXKey) )
             {
                GXUtil.WriteLogError("eduidiomas:[ SecurityCheckFailed (403 Forbidden) value for]"+forbiddenHiddens.ToJSonString());
